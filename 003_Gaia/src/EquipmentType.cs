@@ -1,0 +1,8 @@
+/// <summary>
+/// Weapon is 0 and is the default for an unset field.
+/// </summary>
+public enum EquipmentType
+{
+	Weapon,
+	Equipment
+}

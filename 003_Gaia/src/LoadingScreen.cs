@@ -1,0 +1,49 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class LoadingScreen : MonoBehaviour
+{
+    public TextMeshProUGUI loadingDotsText;
+
+    /// <summary>
+    /// Static, so these values survive scene changes.
+    /// </summary>
+    public static string levelToLoad = "";
+    public static bool loading = false;
+    // show a little animation on the loading text (we can set it further down the chain)
+    public float loadingAnimationTimer = 0f;
+    public int loadingFrame = 0;
+
+    public static AssetBundle currentLevelBundle;
+
+    public static bool IsLoading()
+    {
+        if (loading)
+        {
+            return true;
+        }
+        return false;
+    }
+
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+
+    public static void BeginLoading()
+    {
+        // Set before switching scenes, so scripts in the new scene already see a load under way.
+        loading = true;
+
+        SceneManager.LoadScene("displayInstructionsArena");
+    }
+
+    public void OnSceneLoaded(Scene scene, LoadSceneMode mode)
+    {
+        return;
+    }
+}
