@@ -63,6 +63,34 @@ public partial class CharacterBase : UniqueId
 		}
 	}
 
+	public unsafe float maxHealth
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth));
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxHealth)) = value;
+		}
+	}
+
+	public unsafe float aimTurnSpeed
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			return *(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aimTurnSpeed));
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(float*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aimTurnSpeed)) = value;
+		}
+	}
+
 	public unsafe AttachmentHandler _modelAttachmentHandler_k__BackingField
 	{
 		get
@@ -84,6 +112,30 @@ public partial class CharacterBase : UniqueId
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__modelAttachmentHandler_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject collisionBlockerObject
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collisionBlockerObject));
+			GameObject result;
+			if (intPtr2 == IntPtr.Zero)
+			{
+				result = null;
+			}
+			else
+			{
+				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+			}
+			return result;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collisionBlockerObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -1,13 +1,9 @@
 using System;
-using Attention;
-using Code.Scripts;
-using Code.Scripts.World;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MilitaryShooter;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

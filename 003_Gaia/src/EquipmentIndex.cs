@@ -9,6 +9,7 @@ public enum EquipmentIndex
 	MP40,
 	Colt45,
 	Medkit,
+	MEDICAL = Medkit,
 	Binoculars,
 	K98_Sniper,
 	Coin,

@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
 
@@ -14,22 +16,22 @@ public partial class GameManager : MonoBehaviour
     {
         // Core is not null-checked here, so an input arriving before it is set throws inside the
         // input callback.
-        Core.OnReload(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnReload_Public_Void_CallbackContext_0, context);
     }
     
     public void OnPause(InputAction.CallbackContext context)
     {
-        Core.OnPause(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnPause_Public_Void_CallbackContext_0, context);
     }
     
     public void OnChangeFormation(InputAction.CallbackContext context)
     {
-        Core.OnChangeFormation(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnChangeFormation_Public_Void_CallbackContext_0, context);
     }
     
     public void OnSwitchCameraMode(InputAction.CallbackContext context)
     {
-        Core.OnSwitchCameraMode(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnSwitchCameraMode_Public_Void_CallbackContext_0, context);
     }
     
     /// <summary>
@@ -38,62 +40,62 @@ public partial class GameManager : MonoBehaviour
     /// </summary>
     public void OnInventoryScroll(InputAction.CallbackContext context)
     {
-        Core.OnInventoryScroll(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnInventoryScroll_Public_Void_CallbackContext_0, context);
     }
     
     public void OnInventoryPrev(InputAction.CallbackContext context)
     {
-        Core.OnInventoryPrev(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnInventoryPrev_Public_Void_CallbackContext_0, context);
     }
     
     public void OnInventoryNext(InputAction.CallbackContext context)
     {
-        Core.OnInventoryNext(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnInventoryNext_Public_Void_CallbackContext_0, context);
     }
     
     public void OnInventoryDrop(InputAction.CallbackContext context)
     {
-        Core.OnInventoryDrop(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnInventoryDrop_Public_Void_CallbackContext_0, context);
     }
     
     public void OnChangeSquadMember(InputAction.CallbackContext context)
     {
-        Core.OnChangeSquadMember(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnChangeSquadMember_Public_Void_CallbackContext_0, context);
     }
     
     public void OnInteract(InputAction.CallbackContext context)
     {
-        Core.OnInteract(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnInteract_Public_Void_CallbackContext_0, context);
     }
     
     public void OnAim(InputAction.CallbackContext context)
     {
-        Core.OnAim(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnAim_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUINavigate(InputAction.CallbackContext context)
     {
-        Core.OnUINavigate(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUINavigate_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUISubmit(InputAction.CallbackContext context)
     {
-        Core.OnUISubmit(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUISubmit_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUICancel(InputAction.CallbackContext context)
     {
-        Core.OnUICancel(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUICancel_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUILeftClick(InputAction.CallbackContext context)
     {
-        Core.OnUILeftClick(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUILeftClick_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUIRightClick(InputAction.CallbackContext context)
     {
-        Core.OnUIRightClick(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUIRightClick_Public_Void_CallbackContext_0, context);
     }
     
     /// <summary>
@@ -102,26 +104,40 @@ public partial class GameManager : MonoBehaviour
     /// </summary>
     public void OnUILeftClickRelease(InputAction.CallbackContext context)
     {
-        Core.OnUILeftClickRelease(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUILeftClickRelease_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUIRightClickRelease(InputAction.CallbackContext context)
     {
-        Core.OnUIRightClickRelease(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUIRightClickRelease_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUICategoryLeft(InputAction.CallbackContext context)
     {
-        Core.OnUICategoryLeft(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUICategoryLeft_Public_Void_CallbackContext_0, context);
     }
     
     public void OnUICategoryRight(InputAction.CallbackContext context)
     {
-        Core.OnUICategoryRight(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnUICategoryRight_Public_Void_CallbackContext_0, context);
     }
     
     public void OnSelectEquipment(InputAction.CallbackContext context)
     {
-        Core.OnSelectEquipment(context);
+        InvokeInputHandler(NativeMethodInfoPtr_OnSelectEquipment_Public_Void_CallbackContext_0, context);
+    }
+    
+    /// <summary>
+    /// Runs the native GameManager handler behind the given method handle with the callback
+    /// context, the way the other input wrappers of this class do.
+    /// </summary>
+    private unsafe void InvokeInputHandler(IntPtr method, InputAction.CallbackContext context)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

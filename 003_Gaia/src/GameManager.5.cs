@@ -1,3 +1,4 @@
+using HorizonBasedAmbientOcclusion.Universal;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

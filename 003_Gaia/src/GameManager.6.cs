@@ -1,22 +1,44 @@
 using System.Collections.Generic;
 using System.Xml;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
 	public static string[] hudPromptText;
 
-	public GameManager.MapLightConditions mapLightConditions { get; set; }
-
-	public Light sunLight { get; set; }
-
-	public GameManager.ControlScheme currentControlScheme { get; set; }
-
 	public bool cursorWasVisible;
 
-	public PlayerController playerController;
+	public unsafe PlayerController playerController
+	{
+		get
+		{
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_playerController);
+			nint pointer = *(nint*)fieldAddress;
+			return pointer == 0 ? null : Il2CppObjectPool.Get<PlayerController>(pointer);
+		}
+		set
+		{
+			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_playerController), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
-	public List<SquadMember> squadMembers;
+	public unsafe Il2CppSystem.Collections.Generic.List<SquadMember> squadMembers
+	{
+		get
+		{
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_squadMembers);
+			nint pointer = *(nint*)fieldAddress;
+			return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SquadMember>>(pointer);
+		}
+		set
+		{
+			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_squadMembers), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
 	public List<CharacterBase> characters;
 
@@ -52,11 +74,6 @@ public partial class GameManager : MonoBehaviour
 	public bool loadSaveAfterLevel;
 
 	public int numFramesAfterLoad;
-
-	/// <summary>
-	/// A property, unlike the loadSaveAfterLevel and numFramesAfterLoad fields beside it.
-	/// </summary>
-	public bool loadingSave { get; set; }
 
 	public float autoSaveTimer;
 

@@ -4,12 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using TheHunter.Core;
-using TheHunter.Entities;
-using TheHunter.Entities.AI;
-using TheHunter.Input;
-using TheHunter.Utilities;
-using TheHunter.Weapons.Ballistics;
 using UnityEngine;
 using UnityEngine.Events;
 

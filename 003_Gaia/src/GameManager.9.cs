@@ -77,6 +77,18 @@ public partial class GameManager : UnityEngine.MonoBehaviour
     }
     public sealed partial class __c__DisplayClass188_3 : Il2CppSystem.Object
     {
+        private static readonly nint NativeMethodInfoPtr__LoadLocalizedText_b__3_Internal_Void_AsyncOperationHandle_1_String_0;
+        private static readonly nint NativeFieldInfoPtr_ei;
+
+        static __c__DisplayClass188_3()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<GameManager.__c__DisplayClass188_3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<>c__DisplayClass188_3");
+            nint classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<GameManager.__c__DisplayClass188_3>.NativeClassPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_ei = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "ei");
+            NativeMethodInfoPtr__LoadLocalizedText_b__3_Internal_Void_AsyncOperationHandle_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<LoadLocalizedText>b__3", "System.Void", "UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<System.String>");
+        }
+
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 379603, XrefRangeEnd = 379608, MetadataInitTokenRva = 23315088L, MetadataInitFlagRva = 29466024L)]
         public unsafe void _LoadLocalizedText_b__3(UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationHandle<string> op) {

@@ -14,10 +14,7 @@ public partial class HUD : MonoBehaviour
 		public Vector3 direction;
 	}
 
-	/// <summary>
-	/// Starts in Command mode until switched to Fight.
-	/// </summary>
-	public HUD.HUDMode hudMode { get; set; } = HUD.HUDMode.Command;
+	public HUD.HUDMode hudMode { get; set; }
 
 	public SquadWheel squadWheel { get; set; }
 
@@ -61,10 +58,4 @@ public partial class HUD : MonoBehaviour
 	private float targetFOV;
 
 	private float formationDisplayTimer;
-
-	public enum HUDMode
-	{
-		Fight,
-		Command
-	}
 }

@@ -1,4 +1,3 @@
-using Sons.Resources;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;

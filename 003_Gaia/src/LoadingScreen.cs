@@ -17,6 +17,8 @@ public class LoadingScreen : MonoBehaviour
 
     public static AssetBundle currentLevelBundle;
 
+    public static LoadingScreen instance;
+
     public static bool IsLoading()
     {
         if (loading)
@@ -26,8 +28,20 @@ public class LoadingScreen : MonoBehaviour
         return false;
     }
 
+    void Awake()
+    {
+        instance = this;
+    }
+
     void Start()
     {
+    }
+
+    /// <summary>Shows the loading screen and loads the scene at that build index.</summary>
+    public void Show(int buildIndex)
+    {
+        loading = true;
+        SceneManager.LoadScene(buildIndex);
     }
 
     void Update()

@@ -3,7 +3,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using static UnityEngine.Rendering.STP;
 using TMPro;
-using Assets.Scripts.Utility;
 using Steamworks;
 
 public class MainMenuScreen : MenuBase

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using TMPro;
 using UnityEngine;
 
 /// <summary>
@@ -42,6 +43,8 @@ public class MissionTrigger : MonoBehaviour
     public GameObject damagedFX;
     public int maxHealth;
     public List<UniqueId> triggerActivations;
+    public bool complete;
+    public TextMeshProUGUI textMesh;
 
     public enum TriggerType
     {

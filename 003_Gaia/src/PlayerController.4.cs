@@ -522,6 +522,21 @@ public partial class PlayerController : ControllerBase
 	}
 
 	/// <summary>
+	/// Shows a message on the HUD through the native method. The string goes as a native string,
+	/// the bool as a pointer to its value.
+	/// </summary>
+	public unsafe void ShowInGameMessage(string message, bool important)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr obj;
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
+		ptr[1] = (IntPtr)(&important);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerController.NativeMethodInfoPtr_ShowInGameMessage_Public_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+		Il2CppException.RaiseExceptionIfNecessary(obj);
+	}
+
+	/// <summary>
 	/// Forwards to the native compiler-generated lambda used by ShowInGameMessage as the completion
 	/// callback for a string load operation.
 	/// </summary>

@@ -8,6 +8,16 @@ public partial class PlayerController : ControllerBase
 {
 	public sealed partial class _PlaySwitchedToVoiceLineDelayed_d__188 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		static _PlaySwitchedToVoiceLineDelayed_d__188()
+		{
+			Il2CppClassPointerStore<PlayerController._PlaySwitchedToVoiceLineDelayed_d__188>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "<PlaySwitchedToVoiceLineDelayed>d__188");
+			IntPtr classPtr = Il2CppClassPointerStore<PlayerController._PlaySwitchedToVoiceLineDelayed_d__188>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+		}
+
 		public unsafe PlayerController __4__this
 		{
 			get

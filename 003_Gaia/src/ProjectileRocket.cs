@@ -87,11 +87,11 @@ public class ProjectileRocket : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
 		// The second argument slot sits one pointer-width past the first;
 		// sizeof(IntPtr)/sizeof(void*) is 1, so this writes ptr[1], after node in ptr[0], matching
 		// the native parameter order (node, doc).
-		ptr[(long)((ulong)sizeof(IntPtr) / (ulong)sizeof(void*))] = IL2CPP.Il2CppObjectBaseToPtr(doc);
+		ptr[(long)((ulong)sizeof(IntPtr) / (ulong)sizeof(void*))] = (void*)IL2CPP.Il2CppObjectBaseToPtr(doc);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProjectileRocket.NativeMethodInfoPtr_Save_Public_XmlElement_XmlNode_XmlDocument_0, new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -118,7 +118,7 @@ public class ProjectileRocket : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(el);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(el);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ProjectileRocket.NativeMethodInfoPtr_Load_Public_Void_XmlElement_0, new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -354,7 +354,7 @@ public class ProjectileRocket : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ProjectileRocket.__c__DisplayClass13_0.NativeMethodInfoPtr__Load_b__0_Internal_Boolean_CharacterBase_0, new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime hands back a boxed bool; unboxing yields a pointer to the value, which

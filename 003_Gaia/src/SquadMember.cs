@@ -475,6 +475,35 @@ public class SquadMember : CharacterBase {
 	}
 
 	/// <summary>
+	/// Static, so a zero instance pointer is passed. Both ints go to the native method as pointers
+	/// to their values, and the boxed float result is copied out.
+	/// </summary>
+	public static unsafe float GetSquadMemberStat(int stat, int squadID) {
+		IntPtr NativeMethodInfoPtr_GetSquadMemberStat_Public_Static_Single_Int32_Int32_0 = SquadMember.NativeMethodInfoPtr_GetSquadMemberStat_Public_Static_Single_Int32_Int32_0;
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = (IntPtr)(&stat);
+		ptr[1] = (IntPtr)(&squadID);
+		IntPtr value;
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSquadMemberStat_Public_Static_Single_Int32_Int32_0, IntPtr.Zero, (void**)ptr, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+		return *(float*)IL2CPP.il2cpp_object_unbox(value2);
+	}
+
+	/// <summary>
+	/// Static overload of GetSquadMemberName: the name of the squad member with the given id, read
+	/// without an instance.
+	/// </summary>
+	public static unsafe string GetSquadMemberName(int squadID) {
+		IntPtr NativeMethodInfoPtr_GetSquadMemberName_Public_Static_String_Int32_0 = SquadMember.NativeMethodInfoPtr_GetSquadMemberName_Public_Static_String_Int32_0;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&squadID);
+		IntPtr value;
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSquadMemberName_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+		return IL2CPP.Il2CppStringToManaged(arg);
+	}
+
+	/// <summary>
 	/// Non-virtual call, so the method pointer is invoked directly and the call is not dispatched
 	/// through the object's class.
 	/// </summary>
@@ -495,6 +524,20 @@ public class SquadMember : CharacterBase {
 		// is not a valid result.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// Converts the native string to a managed string. A zero native pointer becomes null.
+		return IL2CPP.Il2CppStringToManaged(arg);
+	}
+
+	/// <summary>
+	/// Static, like GetSquadMemberName(int). Note the native spelling "Speciality" here and
+	/// "Specialty" on the instance method.
+	/// </summary>
+	public static unsafe string GetSquadMemberSpeciality(int squadID) {
+		IntPtr NativeMethodInfoPtr_GetSquadMemberSpeciality_Public_Static_String_Int32_0 = SquadMember.NativeMethodInfoPtr_GetSquadMemberSpeciality_Public_Static_String_Int32_0;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&squadID);
+		IntPtr value;
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSquadMemberSpeciality_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
 		return IL2CPP.Il2CppStringToManaged(arg);
 	}
 

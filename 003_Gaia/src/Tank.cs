@@ -73,11 +73,11 @@ public class Tank : UniqueId
     /// <summary>
     /// The left tread scrollers
     /// </summary>
-    private UVScrollTank[] leftTreads;
+    private UVScroll[] leftTreads;
     /// <summary>
     /// The right tread scrollers
     /// </summary>
-    private UVScrollTank[] rightTreads;
+    private UVScroll[] rightTreads;
     /// <summary>
     /// The initial waypoint
     /// </summary>

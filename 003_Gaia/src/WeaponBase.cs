@@ -115,6 +115,10 @@ public class WeaponBase : EquipmentBase
 	protected int tracerRate;
 	protected int tracerCounter;
 
+	public WeaponBase(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public enum WeaponAnimationSet
 	{
 		Rifle,

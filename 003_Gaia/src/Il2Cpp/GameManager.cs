@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Il2Cpp
-{
     public partial class GameManager : global::UnityEngine.MonoBehaviour
     {
         /// <summary>
@@ -225,7 +223,7 @@ namespace Il2Cpp
             /// </summary>
             [CallerCount(771)]
             [CachedScanResults(RefRangeStart = 7553, RefRangeEnd = 8324, XrefRangeStart = 7553, XrefRangeEnd = 8324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe CharacterMeshData() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.GameManager.CharacterMeshData>.NativeClassPtr))
+            public unsafe CharacterMeshData() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameManager.CharacterMeshData>.NativeClassPtr))
             {
                 // Receives any exception thrown by the native constructor.
                 nint exception;
@@ -267,7 +265,7 @@ namespace Il2Cpp
                 // The nested type is looked up through the outer class pointer, so the static
                 // constructor of the outer class must already have set that pointer or this lookup
                 // fails.
-                Il2CppClassPointerStore<CharacterMeshData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2Cpp.GameManager>.NativeClassPtr, "CharacterMeshData");
+                Il2CppClassPointerStore<CharacterMeshData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "CharacterMeshData");
                 // The class is initialised before field and method handles are read, so native
                 // static state exists before any instance is made.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterMeshData>.NativeClassPtr);
@@ -328,7 +326,7 @@ namespace Il2Cpp
             /// </summary>
             [CallerCount(771)]
             [CachedScanResults(RefRangeStart = 7553, RefRangeEnd = 8324, XrefRangeStart = 7553, XrefRangeEnd = 8324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe BindableKey() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2Cpp.GameManager.BindableKey>.NativeClassPtr))
+            public unsafe BindableKey() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameManager.BindableKey>.NativeClassPtr))
             {
                 nint exception;
                 IL2CPP.il2cpp_runtime_invoke(GameManager.BindableKey.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
@@ -414,7 +412,7 @@ namespace Il2Cpp
             {
                 // Same ordering rule as for CharacterMeshData: the outer class pointer must be set
                 // before this nested lookup.
-                Il2CppClassPointerStore<BindableKey>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Il2Cpp.GameManager>.NativeClassPtr, "BindableKey");
+                Il2CppClassPointerStore<BindableKey>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "BindableKey");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BindableKey>.NativeClassPtr);
                 NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindableKey>.NativeClassPtr, "name");
                 NativeFieldInfoPtr_inputAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BindableKey>.NativeClassPtr, "inputAction");
@@ -447,4 +445,3 @@ namespace Il2Cpp
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         }
     }
-}

@@ -1,0 +1,33 @@
+// Stand-in for Unity's animation module (Animator, AnimationClip, AnimationCurve ...): plain state, nothing animated.
+using System;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        public Animator(IntPtr pointer) : base(pointer) { }
+
+        public Animator() { }
+    }
+
+    public class AnimationClip : Object
+    {
+        public AnimationClip(IntPtr pointer) : base(pointer) { }
+
+        public AnimationClip() { }
+    }
+
+    public class AnimatorControllerParameter : Il2CppSystem.Object
+    {
+        public AnimatorControllerParameter(IntPtr pointer) : base(pointer) { }
+
+        public AnimatorControllerParameter() { }
+    }
+
+    public class AnimationCurve : Il2CppSystem.Object
+    {
+        public AnimationCurve(IntPtr pointer) : base(pointer) { }
+
+        public AnimationCurve() { }
+    }
+}

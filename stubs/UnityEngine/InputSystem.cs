@@ -1,0 +1,40 @@
+// Stand-in for Unity's Input System package (but 001's InputControlLayout): plain state, no devices read.
+using System;
+
+namespace UnityEngine.InputSystem
+{
+    public class InputAction : Il2CppSystem.Object
+    {
+        public InputAction(IntPtr pointer) : base(pointer) { }
+
+        public InputAction() { }
+
+        /// <summary>A struct holding references natively, so its wrapper is a boxed value type.</summary>
+        public class CallbackContext : Il2CppSystem.ValueType
+        {
+            public CallbackContext(IntPtr pointer) : base(pointer) { }
+
+            public CallbackContext() { }
+        }
+    }
+
+    public class InputActionReference : ScriptableObject
+    {
+        public InputActionReference(IntPtr pointer) : base(pointer) { }
+
+        public InputActionReference() { }
+    }
+
+    public class PlayerInput : MonoBehaviour
+    {
+        public PlayerInput(IntPtr pointer) : base(pointer) { }
+
+        public PlayerInput() { }
+    }
+}
+
+// Namespaces the game files name in `using` lines; nothing from them is called (Layouts' InputControlLayout is 001's).
+namespace UnityEngine.InputSystem.LowLevel { internal static class LowLevelNamespace { } }
+namespace UnityEngine.InputSystem.Layouts { internal static class LayoutsNamespace { } }
+namespace UnityEngine.InputSystem.Utilities { internal static class UtilitiesNamespace { } }
+namespace UnityEngine.InputSystem.UI { internal static class UINamespace { } }
