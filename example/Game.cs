@@ -37,6 +37,8 @@ namespace Example
             SquadSelectScreen.selectedSquad = new Il2CppSystem.Collections.Generic.List<int>();
             _events = new GameObject("EventSystem").AddComponent<EventSystem>();
             EventSystem.current = _events;
+            new GameObject("DataManager").AddComponent<DataManager>();
+            new GameObject("WeaponArcadeScore").AddComponent<WeaponArcadeScore>();
         }
 
         private static void Register(string cls, string method, NativeBody body) => NativeHost.Register(cls, method, body);
@@ -103,6 +105,7 @@ namespace Example
             ClearSquad();
             var sel = SquadSelectScreen.selectedSquad;
             for (int i = 0; i < sel.Count; i++) _gm.squadMembers.Add(Soldier(sel[i]));
+            Console.WriteLine("In the field: " + SquadNames());
         }
 
         private void ClearSquad()
@@ -237,6 +240,7 @@ namespace Example
         {
             var menuObject = new GameObject("MainMenu");
             MainMenuScreen menu = menuObject.AddComponent<MainMenuScreen>();
+            menu.messageBoxOBJ = new GameObject("MessageBox");
             menu.OnNewGameClicked();
             UnityEngine.Object.Destroy(menuObject);
         }

@@ -63,6 +63,11 @@ namespace Example
                 Console.WriteLine("Malformed command: " + line.Trim());
                 return true;
             }
+            catch (Exception e)
+            {
+                Console.WriteLine("Game error in '" + line.Trim() + "': " + e.Message);
+                return true;
+            }
         }
 
         public void Wait(float seconds)

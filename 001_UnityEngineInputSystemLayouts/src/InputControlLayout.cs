@@ -12,8 +12,26 @@ namespace UnityEngine.InputSystem.Layouts
 {
 	public partial class InputControlLayout : Il2CppSystem.Object
 	{
+		static InputControlLayout()
+		{
+			Il2CppClassPointerStore<InputControlLayout>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.InputSystem.dll", "UnityEngine.InputSystem.Layouts", "InputControlLayout");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputControlLayout>.NativeClassPtr);
+		}
+
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___9__69_0;
+			private static readonly IntPtr NativeFieldInfoPtr___9__69_1;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<InputControlLayout.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputControlLayout>.NativeClassPtr, "<>c");
+				IntPtr classPtr = Il2CppClassPointerStore<InputControlLayout.__c>.NativeClassPtr;
+				IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr___9__69_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__69_0");
+				NativeFieldInfoPtr___9__69_1 = IL2CPP.GetIl2CppField(classPtr, "<>9__69_1");
+			}
+
 			public static unsafe Il2CppSystem.Func<string, InternedString> __9__69_0
 			{
 				get

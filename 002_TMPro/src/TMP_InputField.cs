@@ -13,6 +13,66 @@ namespace TMPro;
 
 public partial class TMP_InputField : Selectable
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Backspace_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Append_Protected_Virtual_New_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateTouchKeyboardFromEditChanges_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnValueChangedAndUpdateLabel_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnValueChanged_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnEndEdit_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnSubmit_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnFocus_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnFocusLost_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnTextSelection_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendOnEndTextSelection_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendTouchScreenKeyboardStatusChanged_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateLabel_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateScrollbar_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ForceLabelUpdate_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MarkGeometryAsDirty_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LayoutComplete_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GraphicUpdateComplete_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateGeometry_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AssignPositioningIfNeeded_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnFillVBO_Private_Void_Mesh_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateCursorVerts_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ActivateInputField_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ActivateInputFieldInternal_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_BaseEventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPointerClick_Public_Virtual_New_Void_PointerEventData_0;
+
+	static TMP_InputField()
+	{
+		Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
+		IntPtr classPtr = Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_Backspace_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Backspace", "System.Void");
+		NativeMethodInfoPtr_Append_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Append", "System.Void", "System.String");
+		NativeMethodInfoPtr_UpdateTouchKeyboardFromEditChanges_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateTouchKeyboardFromEditChanges", "System.Void");
+		NativeMethodInfoPtr_SendOnValueChangedAndUpdateLabel_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnValueChangedAndUpdateLabel", "System.Void");
+		NativeMethodInfoPtr_SendOnValueChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnValueChanged", "System.Void");
+		NativeMethodInfoPtr_SendOnEndEdit_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnEndEdit", "System.Void");
+		NativeMethodInfoPtr_SendOnSubmit_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnSubmit", "System.Void");
+		NativeMethodInfoPtr_SendOnFocus_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnFocus", "System.Void");
+		NativeMethodInfoPtr_SendOnFocusLost_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnFocusLost", "System.Void");
+		NativeMethodInfoPtr_SendOnTextSelection_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnTextSelection", "System.Void");
+		NativeMethodInfoPtr_SendOnEndTextSelection_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendOnEndTextSelection", "System.Void");
+		NativeMethodInfoPtr_SendTouchScreenKeyboardStatusChanged_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SendTouchScreenKeyboardStatusChanged", "System.Void");
+		NativeMethodInfoPtr_UpdateLabel_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateLabel", "System.Void");
+		NativeMethodInfoPtr_UpdateScrollbar_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateScrollbar", "System.Void");
+		NativeMethodInfoPtr_ForceLabelUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ForceLabelUpdate", "System.Void");
+		NativeMethodInfoPtr_MarkGeometryAsDirty_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MarkGeometryAsDirty", "System.Void");
+		NativeMethodInfoPtr_LayoutComplete_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "LayoutComplete", "System.Void");
+		NativeMethodInfoPtr_GraphicUpdateComplete_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GraphicUpdateComplete", "System.Void");
+		NativeMethodInfoPtr_UpdateGeometry_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateGeometry", "System.Void");
+		NativeMethodInfoPtr_AssignPositioningIfNeeded_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AssignPositioningIfNeeded", "System.Void");
+		NativeMethodInfoPtr_OnFillVBO_Private_Void_Mesh_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnFillVBO", "System.Void", "UnityEngine.Mesh");
+		NativeMethodInfoPtr_CreateCursorVerts_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateCursorVerts", "System.Void");
+		NativeMethodInfoPtr_ActivateInputField_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ActivateInputField", "System.Void");
+		NativeMethodInfoPtr_ActivateInputFieldInternal_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ActivateInputFieldInternal", "System.Void");
+		NativeMethodInfoPtr_OnSelect_Public_Virtual_Void_BaseEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSelect", "System.Void", "UnityEngine.EventSystems.BaseEventData");
+		NativeMethodInfoPtr_OnPointerClick_Public_Virtual_New_Void_PointerEventData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPointerClick", "System.Void", "UnityEngine.EventSystems.PointerEventData");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285680, XrefRangeEnd = 285722, MetadataInitTokenRva = 22975764, MetadataInitFlagRva = 29474487)]
 	public unsafe void Backspace()

@@ -37,18 +37,18 @@ public class PauseMenu : MenuBase
     public Image playerPositionImage;
     public Il2CppReferenceArray<Image> squadMemberPositionImages;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
         instance = this;
     }
 
-    protected override void OnDestroy()
+    public override void OnDestroy()
     {
         base.OnDestroy();
     }
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
 

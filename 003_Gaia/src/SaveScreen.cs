@@ -10,21 +10,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.InputSystem;
-using Il2CppScheduleOne;
-using Il2CppScheduleOne.AvatarFramework;
-using Il2CppScheduleOne.DevUtilities;
-using Il2CppScheduleOne.Economy;
-using Il2CppScheduleOne.Employees;
-using Il2CppScheduleOne.ItemFramework;
-using Il2CppScheduleOne.Money;
-using Il2CppScheduleOne.NPCs;
-using Il2CppScheduleOne.Persistence;
-using Il2CppScheduleOne.Persistence.Datas;
-using Il2CppScheduleOne.Presets;
-using Il2CppScheduleOne.PropertyObjects;
-using Il2CppScheduleOne.UI;
-using Il2CppScheduleOne.UI.Items;
-using Il2CppScheduleOne.UI.MainMenu;
 using Il2CppInterop.Runtime.Injection;
 
 public class SaveScreen : MenuBase

@@ -23,6 +23,52 @@ namespace Il2CppSystem
     {
         public Enum(IntPtr pointer) : base(pointer) { }
     }
+
+    public class Delegate : Object
+    {
+        /// <summary>Stand-in only: the managed delegates behind a native delegate, by its pointer.</summary>
+        internal static readonly System.Collections.Generic.Dictionary<IntPtr, System.Delegate> Managed = new System.Collections.Generic.Dictionary<IntPtr, System.Delegate>();
+
+        public Delegate(IntPtr pointer) : base(pointer) { }
+
+        public Delegate() { }
+
+        /// <summary>A new delegate of a's class whose invocation list is a's followed by b's.</summary>
+        public static Delegate Combine(Delegate a, Delegate b)
+        {
+            if (a is null) return b;
+            if (b is null) return a;
+            Delegate d = new Delegate(IL2CPP.il2cpp_object_new(a.ObjectClass));
+            lock (Managed) Managed[d.Pointer] = System.Delegate.Combine(Managed.GetValueOrDefault(a.Pointer), Managed.GetValueOrDefault(b.Pointer));
+            return d;
+        }
+
+        /// <summary>A new delegate of source's class without value's invocation list; null when nothing is left.</summary>
+        public static Delegate Remove(Delegate source, Delegate value)
+        {
+            if (source is null || value is null) return source;
+            System.Delegate rest;
+            lock (Managed) rest = System.Delegate.Remove(Managed.GetValueOrDefault(source.Pointer), Managed.GetValueOrDefault(value.Pointer));
+            if (rest == null) return null;
+            Delegate d = new Delegate(IL2CPP.il2cpp_object_new(source.ObjectClass));
+            lock (Managed) Managed[d.Pointer] = rest;
+            return d;
+        }
+    }
+
+    public class MulticastDelegate : Delegate
+    {
+        public MulticastDelegate(IntPtr pointer) : base(pointer) { }
+
+        public MulticastDelegate() { }
+    }
+
+    public class Func<T, TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer) { }
+
+        public Func() { }
+    }
 }
 
 namespace Il2CppSystem.Collections
@@ -64,5 +110,12 @@ namespace Il2CppSystem.Collections.Generic
         public bool Contains(T item) => _items.Contains(item);
 
         public void Clear() => _items.Clear();
+    }
+
+    public class Dictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public Dictionary() { }
     }
 }

@@ -119,7 +119,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(Allocate(typeof(Il2CppStructArray<T>), size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] arr) : this(arr.Length)
+        public Il2CppStructArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++) this[i] = arr[i];
         }
@@ -139,7 +139,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long size) : base(Allocate(typeof(Il2CppReferenceArray<T>), size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+        public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++) this[i] = arr[i];
         }
@@ -159,7 +159,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStringArray(long size) : base(Allocate(typeof(Il2CppStringArray), size, IntPtr.Size)) { }
 
-        public Il2CppStringArray(string[] arr) : this(arr.Length)
+        public Il2CppStringArray(string[] arr) : this((long)arr.Length)
         {
             for (int i = 0; i < arr.Length; i++) this[i] = arr[i];
         }

@@ -33,8 +33,19 @@ namespace UnityEngine.InputSystem
     }
 }
 
+namespace UnityEngine.InputSystem.Utilities
+{
+    /// <summary>A struct holding strings natively, so its wrapper is a boxed value type.</summary>
+    public class InternedString : Il2CppSystem.ValueType
+    {
+        public InternedString(IntPtr pointer) : base(pointer) { }
+
+        public InternedString() { }
+    }
+}
+
 // Namespaces the game files name in `using` lines; nothing from them is called (Layouts' InputControlLayout is 001's).
 namespace UnityEngine.InputSystem.LowLevel { internal static class LowLevelNamespace { } }
 namespace UnityEngine.InputSystem.Layouts { internal static class LayoutsNamespace { } }
-namespace UnityEngine.InputSystem.Utilities { internal static class UtilitiesNamespace { } }
+namespace UnityEngine.InputSystem.Controls { internal static class ControlsNamespace { } }
 namespace UnityEngine.InputSystem.UI { internal static class UINamespace { } }

@@ -60,6 +60,13 @@ namespace UnityEngine
         public Sprite() { }
     }
 
+    public class Mesh : Object
+    {
+        public Mesh(IntPtr pointer) : base(pointer) { }
+
+        public Mesh() { }
+    }
+
     public class ParticleSystem : Component
     {
         public ParticleSystem(IntPtr pointer) : base(pointer) { }

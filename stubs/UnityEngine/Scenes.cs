@@ -75,6 +75,20 @@ namespace UnityEngine.EventSystems
 
         public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
     }
+
+    public class BaseEventData : Il2CppSystem.Object
+    {
+        public BaseEventData(IntPtr pointer) : base(pointer) { }
+
+        public BaseEventData() { }
+    }
+
+    public class PointerEventData : BaseEventData
+    {
+        public PointerEventData(IntPtr pointer) : base(pointer) { }
+
+        public PointerEventData() { }
+    }
 }
 
 namespace UnityEngine.UI
@@ -88,6 +102,8 @@ namespace UnityEngine.UI
         public Selectable() { }
 
         public bool interactable { get; set; } = true;
+
+        public virtual void OnSelect(BaseEventData eventData) { }
     }
 
     public class Button : Selectable

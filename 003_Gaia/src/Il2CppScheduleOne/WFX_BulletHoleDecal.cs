@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2CppScheduleOne;
-
 public class WFX_BulletHoleDecal : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_quadUVs;
