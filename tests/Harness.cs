@@ -43,8 +43,10 @@ namespace PermaDeathSystem.Tests
 
         public string All => _out.ToString();
 
+        /// <summary>The game runs on until every paced HUD message and deferred action is through.</summary>
         public void Dispose()
         {
+            Host.Wait(45f);
             Host.Unload();
             Console.SetOut(_console);
         }

@@ -24,6 +24,7 @@ namespace TMPro
         private static readonly IntPtr NativeMethodInfoPtr_RefreshStyles_Public_Static_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr_LoadStyleDictionaryInternal_Private_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_styles_Public_get_List_1_TMP_Style_0;
 
         static TMP_StyleSheet()
         {
@@ -48,6 +49,7 @@ namespace TMPro
             NativeMethodInfoPtr_RefreshStyles_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663978);
             NativeMethodInfoPtr_LoadStyleDictionaryInternal_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663979);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663980);
+            NativeMethodInfoPtr_get_styles_Public_get_List_1_TMP_Style_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_styles", "System.Collections.Generic.List<TMPro.TMP_Style>");
         }
 
         /// <summary>
@@ -81,6 +83,16 @@ namespace TMPro
                 // Turns a native exception into a managed one before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<TMP_StyleSheet>(result);
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.List<TMP_Style> styles
+        {
+            get
+            {
+                IntPtr exception;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_styles_Public_get_List_1_TMP_Style_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TMP_Style>>(result);
             }
         }
         public unsafe Il2CppSystem.Collections.Generic.List<TMP_Style> m_StyleList

@@ -378,7 +378,7 @@ public class EquipmentDynamite : EquipmentBase
         // Virtual dispatch is resolved on the native object, so a native override in a subclass
         // runs instead of this class's body. The exception slot is checked right after, which
         // turns a native exception into a managed throw before the result is unboxed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_IsEquippable_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_IsEquippable_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, and it is unboxed here. Reading it before the
         // exception check would dereference an invalid result.
@@ -390,7 +390,7 @@ public class EquipmentDynamite : EquipmentBase
     public unsafe override void Awake()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -399,7 +399,7 @@ public class EquipmentDynamite : EquipmentBase
     public unsafe override void Update()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -412,7 +412,7 @@ public class EquipmentDynamite : EquipmentBase
         // pointer, and what that means is up to the native method.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(pickerUpper);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_PrePickup_Public_Virtual_Boolean_CharacterBase_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_PrePickup_Public_Virtual_Boolean_CharacterBase_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -422,7 +422,7 @@ public class EquipmentDynamite : EquipmentBase
     public unsafe override bool PreDrop()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_PreDrop_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_PreDrop_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -432,7 +432,7 @@ public class EquipmentDynamite : EquipmentBase
     public unsafe override string GetInventoryIconOverlayText()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetInventoryIconOverlayText_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetInventoryIconOverlayText_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the returned native string to a managed string. The result is whatever the
         // native override produced for the inventory icon overlay.
@@ -444,7 +444,7 @@ public class EquipmentDynamite : EquipmentBase
     public unsafe override void Use()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Use_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Use_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -455,7 +455,7 @@ public class EquipmentDynamite : EquipmentBase
         IntPtr exc = default(IntPtr);
         // Arm and Explode are private in native code, so they are invoked directly through the
         // stored method pointer with no virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arm_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Arm_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -464,7 +464,7 @@ public class EquipmentDynamite : EquipmentBase
     public unsafe void Explode()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Explode_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Explode_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -478,7 +478,7 @@ public class EquipmentDynamite : EquipmentBase
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(doc);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Save_Public_Virtual_XmlElement_XmlNode_XmlDocument_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Save_Public_Virtual_XmlElement_XmlNode_XmlDocument_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr2 = intPtr;
         // A zero result maps to null instead of an empty wrapper, so callers must handle a null
@@ -495,7 +495,7 @@ public class EquipmentDynamite : EquipmentBase
         // managed side.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(el);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Load_Public_Virtual_Void_XmlElement_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Load_Public_Virtual_Void_XmlElement_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -505,7 +505,7 @@ public class EquipmentDynamite : EquipmentBase
         : this(IL2CPP.il2cpp_object_new((Il2CppClassPointerStore<EquipmentDynamite>.NativeClassPtr)))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -8,14 +8,12 @@ public partial class GameManager : MonoBehaviour
 {
     
     /// <summary>
-    /// Each handler forwards the unmodified callback context, so Core sees the phase (started,
+    /// Each handler forwards the unmodified callback context, so the native handler sees the phase (started,
     /// performed, canceled) and must filter it itself; nothing here drops repeated or cancel
     /// callbacks.
     /// </summary>
     public void OnReload(InputAction.CallbackContext context) 
     {
-        // Core is not null-checked here, so an input arriving before it is set throws inside the
-        // input callback.
         InvokeInputHandler(NativeMethodInfoPtr_OnReload_Public_Void_CallbackContext_0, context);
     }
     
@@ -35,7 +33,7 @@ public partial class GameManager : MonoBehaviour
     }
     
     /// <summary>
-    /// The scroll value is read by Core from the context, so no clamping or sign handling happens
+    /// The scroll value is read by the native handler from the context, so no clamping or sign handling happens
     /// at this layer.
     /// </summary>
     public void OnInventoryScroll(InputAction.CallbackContext context)
@@ -99,8 +97,8 @@ public partial class GameManager : MonoBehaviour
     }
     
     /// <summary>
-    /// Release is a separate handler from the click, so press and release pairing is kept in Core
-    /// rather than here.
+    /// Release is a separate handler from the click, so press and release pairing is kept in the native
+    /// handlers rather than here.
     /// </summary>
     public void OnUILeftClickRelease(InputAction.CallbackContext context)
     {

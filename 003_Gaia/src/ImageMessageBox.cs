@@ -1,7 +1,5 @@
 using Il2CppInterop.Runtime.Attributes;
  using Il2CppInterop.Runtime.InteropTypes.Arrays;
- using Sons.Input;
- using Sons.MapDetail;
  using UnityEngine;
  using UnityEngine.InputSystem;
  using UnityEngine.InputSystem.Users;

@@ -139,7 +139,7 @@ public class MessageBox : MenuBase
 		IntPtr exception = IntPtr.Zero;
 		// A native exception comes back through the out pointer rather than unwinding, and is
 		// rethrown here as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

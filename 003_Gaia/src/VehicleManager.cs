@@ -32,7 +32,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 		get
 		{
 			nint exc = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_VehicleManager_0, 0, null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_VehicleManager_0, 0, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num2 = num;
 			VehicleManager result;
@@ -53,7 +53,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 			nint exc = default(nint);
 			void** param = stackalloc void*[1];
 			*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_instance_Private_Static_set_Void_VehicleManager_0, 0, param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_instance_Private_Static_set_Void_VehicleManager_0, 0, param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -122,7 +122,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 			nint exc = default(nint);
 			void** param = stackalloc void*[1];
 			*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Load_b__0_Internal_Boolean_VehicleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Load_b__0_Internal_Boolean_VehicleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -138,7 +138,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass9_0>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -182,7 +182,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 			nint exc = default(nint);
 			void** param = stackalloc void*[1];
 			*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindVehicle_b__0_Internal_Boolean_VehicleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FindVehicle_b__0_Internal_Boolean_VehicleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -198,7 +198,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass10_0>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -241,7 +241,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 	public unsafe void Awake()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -253,7 +253,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 		void** param = stackalloc void*[2];
 		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
 		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(doc);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_XmlNode_XmlDocument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Void_XmlNode_XmlDocument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 		nint exc = default(nint);
 		void** param = stackalloc void*[1];
 		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(el);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Void_XmlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Void_XmlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -275,7 +275,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 		nint exc = default(nint);
 		void** param = stackalloc void*[1];
 		*param = (void*)IL2CPP.ManagedStringToIl2Cpp(uniqueId);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindVehicle_Public_VehicleBase_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindVehicle_Public_VehicleBase_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num2 = num;
 		VehicleBase result;
@@ -301,7 +301,7 @@ public class VehicleManager : UnityEngine.MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VehicleManager>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,3 +1,5 @@
+using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -114,6 +116,45 @@ public class WeaponBase : EquipmentBase
 	/// </summary>
 	protected int tracerRate;
 	protected int tracerCounter;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Fire_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StopFire_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FireBullet_Protected_Virtual_New_Void_0;
+
+	static WeaponBase()
+	{
+		Il2CppClassPointerStore<WeaponBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WeaponBase");
+		IntPtr classPtr = Il2CppClassPointerStore<WeaponBase>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_Fire_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Fire", "System.Void");
+		NativeMethodInfoPtr_StopFire_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "StopFire", "System.Void");
+		NativeMethodInfoPtr_FireBullet_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FireBullet", "System.Void");
+	}
+
+	/// <summary>
+	/// Virtual natively (the rapid-fire and rocket-launcher weapons override them), so each is
+	/// resolved on the live object and the native override of the object's real class runs.
+	/// </summary>
+	public virtual unsafe void Fire()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Fire_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void StopFire()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StopFire_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe void FireBullet()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FireBullet_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 
 	public WeaponBase(System.IntPtr pointer) : base(pointer)
 	{

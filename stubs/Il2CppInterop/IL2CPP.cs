@@ -21,6 +21,9 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Native.Method(clazz, "#" + token, null);
 
+        /// <summary>Some files write the token as an unsigned literal; it is the same token.</summary>
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             Native.Method(clazz, methodName, methodName);
 

@@ -39,7 +39,7 @@ namespace Il2CppSystem
             if (a is null) return b;
             if (b is null) return a;
             Delegate d = new Delegate(IL2CPP.il2cpp_object_new(a.ObjectClass));
-            lock (Managed) Managed[d.Pointer] = System.Delegate.Combine(Managed.GetValueOrDefault(a.Pointer), Managed.GetValueOrDefault(b.Pointer));
+            lock (Managed) Managed[d.Pointer] = System.Delegate.Combine(System.Collections.Generic.CollectionExtensions.GetValueOrDefault(Managed, a.Pointer), System.Collections.Generic.CollectionExtensions.GetValueOrDefault(Managed, b.Pointer));
             return d;
         }
 
@@ -48,7 +48,7 @@ namespace Il2CppSystem
         {
             if (source is null || value is null) return source;
             System.Delegate rest;
-            lock (Managed) rest = System.Delegate.Remove(Managed.GetValueOrDefault(source.Pointer), Managed.GetValueOrDefault(value.Pointer));
+            lock (Managed) rest = System.Delegate.Remove(System.Collections.Generic.CollectionExtensions.GetValueOrDefault(Managed, source.Pointer), System.Collections.Generic.CollectionExtensions.GetValueOrDefault(Managed, value.Pointer));
             if (rest == null) return null;
             Delegate d = new Delegate(IL2CPP.il2cpp_object_new(source.ObjectClass));
             lock (Managed) Managed[d.Pointer] = rest;

@@ -84,6 +84,16 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             return p;
         }
 
+        /// <summary>The wrapper that fits T's elements (strings, references or values), one per pointer as the pool keeps it.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            Type arrayType = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+                : typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
+                : typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
+            return Runtime.Il2CppObjectPool.Get<Il2CppArrayBase<T>>(pointer, arrayType);
+        }
+
         public int Length => (int)*(long*)(Pointer + 24);
 
         public int Count => Length;

@@ -16,4 +16,19 @@ namespace Steamworks
     {
         public byte m_bActive;
     }
+
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct UserStatsReceived_t
+    {
+        public ulong m_nGameID;
+        public int m_eResult;
+        public ulong m_steamIDUser;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Pack = 8)]
+    public struct UserStatsStored_t
+    {
+        public ulong m_nGameID;
+        public int m_eResult;
+    }
 }

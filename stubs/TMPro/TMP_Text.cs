@@ -11,6 +11,9 @@ namespace TMPro
         public TMP_Text() { }
 
         public string text { get; set; }
+
+        /// <summary>Nothing is drawn, so there is no mesh to build.</summary>
+        public virtual void GenerateTextMesh() { }
     }
 
     public class TextMeshProUGUI : TMP_Text

@@ -10,6 +10,20 @@ namespace UnityEngine
         public Animator() { }
     }
 
+    public class StateMachineBehaviour : ScriptableObject
+    {
+        public StateMachineBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public StateMachineBehaviour() { }
+    }
+
+    public class AnimationEvent : Il2CppSystem.Object
+    {
+        public AnimationEvent(IntPtr pointer) : base(pointer) { }
+
+        public AnimationEvent() { }
+    }
+
     public class AnimationClip : Object
     {
         public AnimationClip(IntPtr pointer) : base(pointer) { }

@@ -5,6 +5,12 @@ namespace UnityEngine
     {
         public static string version { get; internal set; } = string.Empty;
 
+        /// <summary>The host is the running game, not the editor.</summary>
+        public static bool isPlaying { get; internal set; } = true;
+
+        /// <summary>Where the game keeps its own files: beside the host.</summary>
+        public static string persistentDataPath { get; internal set; } = System.AppContext.BaseDirectory;
+
         public static void Quit() { }
     }
 

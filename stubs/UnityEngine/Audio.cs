@@ -20,5 +20,12 @@ namespace UnityEngine
     }
 }
 
-// Namespace the game files name in `using` lines; nothing from it is called.
-namespace UnityEngine.Audio { internal static class AudioNamespace { } }
+namespace UnityEngine.Audio
+{
+    public class AudioMixer : Object
+    {
+        public AudioMixer(IntPtr pointer) : base(pointer) { }
+
+        public AudioMixer() { }
+    }
+}

@@ -215,6 +215,16 @@ namespace UnityEngine
         public Il2CppArrayBase<T> GetComponentsInChildren<T>() where T : Component => _gameObject.GetComponentsInChildren<T>(false);
 
         public T GetComponentInChildren<T>() where T : Component => _gameObject.GetComponentInChildren<T>();
+
+        public T GetComponentInParent<T>() where T : class
+        {
+            for (Transform t = transform; t != null; t = t.parent)
+            {
+                T c = t.gameObject.GetComponent<T>();
+                if (c != null) return c;
+            }
+            return null;
+        }
     }
 
     public class Transform : Component
@@ -251,6 +261,14 @@ namespace UnityEngine
                 _parent = value;
                 value?.Children.Add(this);
             }
+        }
+
+        /// <summary>Rotates by the Euler angles about the object's own axes.</summary>
+        public void Rotate(Vector3 eulers)
+        {
+            Quaternion e = Quaternion.Euler(eulers);
+            localRotation = localRotation * e;
+            rotation = rotation * e;
         }
 
         public void SetParent(Transform p) => parent = p;

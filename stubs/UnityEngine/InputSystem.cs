@@ -48,4 +48,5 @@ namespace UnityEngine.InputSystem.Utilities
 namespace UnityEngine.InputSystem.LowLevel { internal static class LowLevelNamespace { } }
 namespace UnityEngine.InputSystem.Layouts { internal static class LayoutsNamespace { } }
 namespace UnityEngine.InputSystem.Controls { internal static class ControlsNamespace { } }
+namespace UnityEngine.InputSystem.Users { internal static class UsersNamespace { } }
 namespace UnityEngine.InputSystem.UI { internal static class UINamespace { } }

@@ -72,6 +72,15 @@ namespace UnityEngine
             a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
             a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
             a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
+        /// <summary>Rotates z degrees around z, then x around x, then y around y (Unity's order).</summary>
+        public static Quaternion Euler(Vector3 euler)
+        {
+            const float half = MathF.PI / 360f;
+            Quaternion qx = new Quaternion(MathF.Sin(euler.x * half), 0, 0, MathF.Cos(euler.x * half));
+            Quaternion qy = new Quaternion(0, MathF.Sin(euler.y * half), 0, MathF.Cos(euler.y * half));
+            Quaternion qz = new Quaternion(0, 0, MathF.Sin(euler.z * half), MathF.Cos(euler.z * half));
+            return qy * qx * qz;
+        }
         public static Vector3 operator *(Quaternion q, Vector3 v)
         {
             Vector3 u = new Vector3(q.x, q.y, q.z);
@@ -89,7 +98,24 @@ namespace UnityEngine
         public static Color black => new Color(0, 0, 0, 1);
         public static Color red => new Color(1, 0, 0, 1);
         public static Color clear => new Color(0, 0, 0, 0);
+        public static Color blue => new Color(0, 0, 1, 1);
+        public static Color Lerp(Color a, Color b, float t) { t = Mathf.Clamp01(t); return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t); }
+        public static Color operator *(Color a, float b) => new Color(a.r * b, a.g * b, a.b * b, a.a * b);
         public override string ToString() => "RGBA(" + r.ToString("0.000") + ", " + g.ToString("0.000") + ", " + b.ToString("0.000") + ", " + a.ToString("0.000") + ")";
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Color32
+    {
+        public byte r, g, b, a;
+        public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Rect
+    {
+        private float m_XMin, m_YMin, m_Width, m_Height;
+        public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -81,6 +81,8 @@ namespace UnityEngine.EventSystems
         public BaseEventData(IntPtr pointer) : base(pointer) { }
 
         public BaseEventData() { }
+
+        public BaseEventData(EventSystem eventSystem) { }
     }
 
     public class PointerEventData : BaseEventData
@@ -88,6 +90,12 @@ namespace UnityEngine.EventSystems
         public PointerEventData(IntPtr pointer) : base(pointer) { }
 
         public PointerEventData() { }
+
+        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
+
+        public Vector2 position { get; set; }
+
+        public Camera pressEventCamera { get; set; }
     }
 }
 
@@ -104,6 +112,25 @@ namespace UnityEngine.UI
         public bool interactable { get; set; } = true;
 
         public virtual void OnSelect(BaseEventData eventData) { }
+
+        public virtual void OnDeselect(BaseEventData eventData) { }
+    }
+
+    public class Toggle : Selectable
+    {
+        public Toggle(IntPtr pointer) : base(pointer) { }
+
+        public Toggle() { }
+    }
+
+    public class GraphicRaycaster : BaseRaycaster
+    {
+        public GraphicRaycaster(IntPtr pointer) : base(pointer) { }
+
+        public GraphicRaycaster() { }
+
+        /// <summary>Nothing is drawn, so no graphic lies under the pointer: no result is added.</summary>
+        public void Raycast(PointerEventData eventData, System.Collections.Generic.List<RaycastResult> resultAppendList) { }
     }
 
     public class Button : Selectable
@@ -120,6 +147,8 @@ namespace UnityEngine.UI
         public Graphic() { }
 
         public virtual Color color { get; set; } = Color.white;
+
+        public bool raycastTarget { get; set; } = true;
     }
 
     public class MaskableGraphic : Graphic

@@ -16,6 +16,12 @@ namespace UnityEngine
         void OnAfterDeserialize();
     }
 
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class SerializeField : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ExecuteInEditMode : Attribute { }
+
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public sealed class ContextMenu : Attribute
     {
@@ -24,7 +30,9 @@ namespace UnityEngine
 }
 
 // Namespaces the game files name in `using` lines; nothing from them is called.
+namespace UnityEngine.Scripting { internal static class ScriptingNamespace { } }
 namespace UnityEngine.Events { internal static class EventsNamespace { } }
 namespace UnityEngine.Profiling { internal static class ProfilingNamespace { } }
 namespace UnityEngine.Serialization { internal static class SerializationNamespace { } }
 namespace Unity.Profiling { internal static class ProfilingNamespace { } }
+namespace UnityEngine.Assertions { internal static class AssertionsNamespace { } }

@@ -9,5 +9,17 @@ namespace TMPro
         public TMP_Style(IntPtr pointer) : base(pointer) { }
 
         public TMP_Style() { }
+
+        private string m_OpeningDefinition;
+        private string m_ClosingDefinition;
+
+        public TMP_Style(string styleName, string styleOpeningDefinition, string styleClosingDefinition)
+        {
+            name = styleName;
+            m_OpeningDefinition = styleOpeningDefinition;
+            m_ClosingDefinition = styleClosingDefinition;
+        }
+
+        public string name { get; set; }
     }
 }

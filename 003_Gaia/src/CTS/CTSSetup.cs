@@ -45,7 +45,7 @@ public class CTSSetup : MonoBehaviour
     {
         IntPtr exception = IntPtr.Zero;
         // Static method, so the instance pointer is zero and no argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePipelineDefines_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePipelineDefines_Public_Static_Void_0, IntPtr.Zero, null, out exception);
         // A native exception comes back through the out pointer rather than being thrown, so it is
         // rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ public class CTSSetup : MonoBehaviour
     public static unsafe string GetSRPVersion()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSRPVersion_Private_Static_String_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSRPVersion_Private_Static_String_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the returned native string into a managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -67,7 +67,7 @@ public class CTSSetup : MonoBehaviour
     public static unsafe bool CheckIfShaderInstallRequired()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfShaderInstallRequired_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfShaderInstallRequired_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Native invoke returns value types boxed, so the bool is read through the unboxed
         // pointer.
@@ -82,7 +82,7 @@ public class CTSSetup : MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         // The managed string is copied into a native string before the call.
         args[0] = IL2CPP.ManagedStringToIl2Cpp(requiredDirectoryName);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfShaderInstallRequired_Private_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfShaderInstallRequired_Private_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -94,7 +94,7 @@ public class CTSSetup : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // The native object was already allocated by the chained constructor; this call then runs
         // the native constructor body on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

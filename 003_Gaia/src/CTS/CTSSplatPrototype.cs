@@ -174,7 +174,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		IntPtr intPtr2 = default(IntPtr);
 		// The native constructor of a value type runs on the unboxed data, not on the box, so the
 		// unboxed pointer is passed as the instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TerrainLayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TerrainLayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)intPtr, out intPtr2);
 		// A native exception is returned through the out pointer and rethrown here as a managed
 		// exception; skipping this would let failures pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -189,7 +189,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		IntPtr intPtr = default(IntPtr);
 		// As with the constructor, the instance is the unboxed data of this value type; no
 		// arguments are passed, so the argument array is null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Public_TerrainLayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Public_TerrainLayer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A null layer from native code stays null rather than becoming an empty wrapper.
@@ -206,7 +206,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)terrain);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCTSSplatPrototypes_Public_Static_Il2CppReferenceArray_1_CTSSplatPrototype_Terrain_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCTSSplatPrototypes_Public_Static_Il2CppReferenceArray_1_CTSSplatPrototype_Terrain_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr4 = intPtr3;
 		// Returns null, not an empty array, when native code returns no array.
@@ -223,7 +223,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNumberOfTerrainTextures_Public_Static_Int32_TerrainData_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNumberOfTerrainTextures_Public_Static_Int32_TerrainData_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The native call returns a boxed int; unboxing gives a pointer to its four bytes, read
 		// here as the count.
@@ -239,7 +239,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(profileName);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LookupTerrainLayerAssetFiles_Private_Static_Il2CppReferenceArray_1_TerrainLayer_String_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LookupTerrainLayerAssetFiles_Private_Static_Il2CppReferenceArray_1_TerrainLayer_String_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr4 = intPtr3;
 		return (intPtr3 == IntPtr.Zero) ? ((Il2CppReferenceArray<TerrainLayer>)null) : Il2CppObjectPool.Get<Il2CppReferenceArray<TerrainLayer>>(intPtr4);
@@ -257,7 +257,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)first);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)second);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTexture_Private_Static_Boolean_Texture2D_Texture2D_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTexture_Private_Static_Boolean_Texture2D_Texture2D_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		// The result comes back boxed, so it is unboxed and read as a single bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -273,7 +273,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(layerId);
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)terrainLayer);
 		IntPtr intPtr2 = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveTerrainLayerAsAsset_Private_Static_TerrainLayer_CTSProfile_String_TerrainLayer_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveTerrainLayerAsAsset_Private_Static_TerrainLayer_CTSProfile_String_TerrainLayer_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr4 = intPtr3;
 		// Returns the saved layer asset, or null when native code returns none.
@@ -290,7 +290,7 @@ public sealed class CTSSplatPrototype : Il2CppSystem.ValueType
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)profile);
 		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTerrainLayerAssetFiles_Private_Static_Void_CTSProfile_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTerrainLayerAssetFiles_Private_Static_Void_CTSProfile_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 

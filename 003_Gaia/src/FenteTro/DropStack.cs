@@ -105,6 +105,40 @@ public class DropStack<T> : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe DropStack(int capacity)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropStack<T>>.NativeClassPtr))
+	{
+		nint exc;
+		nint* num = stackalloc nint[1];
+		*num = (nint)(&capacity);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// A stack of the given capacity holding the given items, pushed in list order.
+	/// </summary>
+	public DropStack(int capacity, System.Collections.Generic.List<T> items)
+		: this(capacity)
+	{
+		foreach (T item in items)
+		{
+			Push(item);
+		}
+	}
+
+	public unsafe void Push(T item)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc;
+		// A reference-type item is passed as its native object pointer, a value-type item by the
+		// address of its value.
+		nint* num = stackalloc nint[1];
+		*num = typeof(T).IsValueType ? (nint)(&item) : IL2CPP.Il2CppObjectBaseToPtr(item as Il2CppObjectBase);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Push_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe void Push(IEnumerable<T> items)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

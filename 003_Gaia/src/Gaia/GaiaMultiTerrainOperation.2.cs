@@ -8,6 +8,77 @@ using System.Reflection;
 
 namespace Gaia {
  public unsafe partial class GaiaMultiTerrainOperation : Il2CppSystem.Object {
+   private static readonly IntPtr NativeFieldInfoPtr_m_originTerrain;
+   private static readonly IntPtr NativeFieldInfoPtr_m_originTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_m_range;
+   private static readonly IntPtr NativeFieldInfoPtr_m_isWorldMapOperation;
+   private static readonly IntPtr NativeFieldInfoPtr_affectedSplatmapData;
+   private static readonly IntPtr NativeFieldInfoPtr_affectedHeightmapData;
+   private static readonly IntPtr NativeFieldInfoPtr_m_validTerrainNames;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainsMissingSpawnRules;
+   private static readonly IntPtr NativeFieldInfoPtr_RTheightmap;
+   private static readonly IntPtr NativeFieldInfoPtr_RTnormalmap;
+   private static readonly IntPtr NativeFieldInfoPtr_RTterrainTree;
+   private static readonly IntPtr NativeFieldInfoPtr_RTgameObject;
+   private static readonly IntPtr NativeFieldInfoPtr_RTdetailmap;
+   private static readonly IntPtr NativeFieldInfoPtr_RTtextureSplatmap;
+   private static readonly IntPtr NativeFieldInfoPtr_RTbakedMask;
+   private static readonly IntPtr NativeFieldInfoPtr_m_heightmapPixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_texturePixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainTreePixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_bakedMaskPixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_gameObjectPixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainDetailPixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_heightmapPixelSize;
+   private static readonly IntPtr NativeFieldInfoPtr_m_texturePixelSize;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainDetailPixelSize;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainTreePixelSize;
+   private static readonly IntPtr NativeFieldInfoPtr_m_gameObjectPixelSize;
+   private static readonly IntPtr NativeFieldInfoPtr_m_collisionPixelSize;
+   private static readonly IntPtr NativeFieldInfoPtr_m_heightmapBrushTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_m_textureBrushTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainTreeBrushTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_m_bakedMaskBrushTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_m_gameObjectBrushTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_m_terrainDetailBrushTransform;
+   private static readonly IntPtr NativeFieldInfoPtr_affectedTerrainPixels;
+   private static readonly IntPtr NativeFieldInfoPtr_m_GaiaStamperPreviewMaterial;
+   private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Terrain_Transform_Single_Boolean_List_1_String_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetAffectedTerrainsOnly_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetHeightmap_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CreateDefaultRenderTexture_Public_Static_Void_byref_RenderTexture_Int32_Int32_RenderTextureFormat_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetHeightmap_Public_Void_RenderTexture_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetNormalmap_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetSplatmap_Public_Void_TerrainLayer_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetSplatmap_Public_Boolean_RenderTexture_Spawner_SpawnRule_Boolean_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CollectTerrainDetails_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetTerrainDetails_Public_Boolean_RenderTexture_SpawnMode_Spawner_SpawnRule_Int32_Boolean_0;
+   private static readonly IntPtr NativeMethodInfoPtr_RemoveForeignTerrainDetails_Public_Void_RenderTexture_List_1_ResourceProtoDetail_Single_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CollectTerrainTrees_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetTerrainTrees_Public_Boolean_RenderTexture_SpawnMode_Spawner_SpawnRule_Int32_Boolean_0;
+   private static readonly IntPtr NativeMethodInfoPtr_RemoveForeignTrees_Public_Boolean_RenderTexture_List_1_GameObject_Single_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CollectTerrainGameObjects_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetTerrainGameObjects_Public_Boolean_RenderTexture_ResourceProtoGameObject_SpawnRule_SpawnMode_Int32_byref_Int32_Single_Boolean_Boolean_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetSpawnExtensions_Public_Boolean_RenderTexture_Spawner_ResourceProtoSpawnExtension_SpawnMode_Int32_SpawnRule_Int32_byref_Int32_Single_Boolean_Boolean_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetWorldMapStamps_Public_Boolean_RenderTexture_Spawner_ResourceProtoStampDistribution_SpawnMode_Int32_SpawnRule_WorldCreationSettings_Int32_byref_Int32_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CollectTerrainBakedMasks_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetCollisionMask_Public_Void_Il2CppReferenceArray_1_CollisionMask_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetWorldBiomeMask_Public_Void_String_0;
+   private static readonly IntPtr NativeMethodInfoPtr_HandleMissingResources_Public_Boolean_Spawner_SpawnRule_Terrain_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CloseOperation_Public_Void_0;
+   private static readonly IntPtr NativeMethodInfoPtr_CopyIntoPixels_Public_Static_Void_RectInt_RectInt_Texture_0;
+   private static readonly IntPtr NativeMethodInfoPtr_SetupMaterialProperties_Public_Void_Material_MultiTerrainOperationType_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetOperationInfo_Private_Void_byref_RectInt_byref_Vector2_byref_BrushTransform_MultiTerrainOperationType_0;
+   private static readonly IntPtr NativeMethodInfoPtr_AddAffectedTerrainPixels_Private_Void_RectInt_MultiTerrainOperationType_Int32_Int32_TerrainLayer_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetHorizontalDelta_Private_Int32_Terrain_Terrain_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetVerticalDelta_Private_Int32_Terrain_Terrain_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetPixelsForResolution_Private_RectInt_Vector3_Rect_Int32_Int32_Int32_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetDefaultGaiaStamperPreviewMaterial_Public_Static_Material_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetDefaultGaiaSpawnerPreviewMaterial_Public_Static_Material_0;
+   private static readonly IntPtr NativeMethodInfoPtr_Visualize_Public_Void_MultiTerrainOperationType_RenderTexture_Material_Int32_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetAffectedPixels_Private_AffectedPixels_RectInt_Int32_Int32_Int32_Int32_Int32_Int32_0;
+   private static readonly IntPtr NativeMethodInfoPtr_GetRTColorArray_Private_Il2CppStructArray_1_Color_RenderTexture_0;
+
    /// <summary>
    /// Runs once before any member of this wrapper is touched, so every field and method pointer
    /// below is resolved before the first call goes through it.

@@ -7,6 +7,10 @@ namespace Gaia
     {
         public sealed partial class __c__DisplayClass47_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_dp;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr__RemoveForeignTerrainDetails_b__1_Internal_Boolean_ResourceProtoDetail_0;
+
             static __c__DisplayClass47_0()
             {
                 // The class pointer must be resolved first, because every later lookup in this

@@ -110,6 +110,16 @@ namespace GeNa
             m_instance = Deserialize(LoadAsTextAsset(PREF_FILE + "." + PREF_EXTENSION));
         }
 
+        /// <summary>
+        /// Reads a preferences file from the GeNa folder under the application's data path. A file
+        /// not written yet reads as empty preferences, so every default stands.
+        /// </summary>
+        private static string LoadAsTextAsset(string fileName)
+        {
+            string path = Path.Combine(Application.persistentDataPath, GENA_FOLDER_NAME, fileName);
+            return File.Exists(path) ? File.ReadAllText(path) : "<Preferences />";
+        }
+
         internal static Preferences Deserialize(string xmlString)
         {
             // Fields keep their initialiser defaults for any element absent from the file, e.g. 15

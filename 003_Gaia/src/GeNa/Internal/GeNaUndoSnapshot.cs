@@ -107,7 +107,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr exc = default;
             // IL2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it,
             // so calling on a dead wrapper fails before the native call is made.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabUndoCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrefabUndoCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // Any exception raised inside the native getter is rethrown here as a managed
             // exception. Without this check, the unbox on the next line would read a result that
             // was never produced.
@@ -125,7 +125,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProbeUndoCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProbeUndoCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -137,7 +137,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentUndoCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentUndoCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -153,7 +153,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnerInstanceCount_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnerInstanceCount_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This is read as a long because the native getter returns Int64. Reading it as an int
             // would drop the upper half.
@@ -171,7 +171,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProtoInstanceCounts_Public_get_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProtoInstanceCounts_Public_get_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -192,7 +192,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr exc = default;
             // This invokes the native private setter, which is reached from managed code only
             // through this wrapper.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProtoInstanceCounts_Private_set_Void_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ProtoInstanceCounts_Private_set_Void_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // If the native setter throws, the value may not be stored.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -208,7 +208,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceInstanceCounts_Public_get_Il2CppReferenceArray_1_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResourceInstanceCounts_Public_get_Il2CppReferenceArray_1_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -223,7 +223,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ResourceInstanceCounts_Private_set_Void_Il2CppReferenceArray_1_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ResourceInstanceCounts_Private_set_Void_Il2CppReferenceArray_1_Il2CppStructArray_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -238,7 +238,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Heightmap_Public_get_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Heightmap_Public_get_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -253,7 +253,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Heightmap_Private_set_Void_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Heightmap_Private_set_Void_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -268,7 +268,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Splatmap_Public_get_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Splatmap_Public_get_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -283,7 +283,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Splatmap_Private_set_Void_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Splatmap_Private_set_Void_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -297,7 +297,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Detailmap_Public_get_Il2CppReferenceArray_1_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Detailmap_Public_get_Il2CppReferenceArray_1_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -312,7 +312,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Detailmap_Private_set_Void_Il2CppReferenceArray_1_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Detailmap_Private_set_Void_Il2CppReferenceArray_1_Il2CppObjectBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -327,7 +327,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TreeInstances_Public_get_Il2CppStructArray_1_TreeInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TreeInstances_Public_get_Il2CppStructArray_1_TreeInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -342,7 +342,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TreeInstances_Private_set_Void_Il2CppStructArray_1_TreeInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TreeInstances_Private_set_Void_Il2CppStructArray_1_TreeInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -356,7 +356,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Spawner_Public_get_Spawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Spawner_Public_get_Spawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -371,7 +371,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Spawner_Private_set_Void_Spawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Spawner_Private_set_Void_Spawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -386,7 +386,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         get
         {
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr num = ptr;
             if (num != IntPtr.Zero)
@@ -401,7 +401,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Private_set_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Private_set_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -417,7 +417,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(spawner);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Spawner_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Spawner_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // If the native constructor throws, the managed wrapper already exists, but the native
         // object may be only partly built.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -431,7 +431,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(spawner);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_Spawner_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_Spawner_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -441,7 +441,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GeNaUndoSnapshot>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -461,7 +461,7 @@ public class GeNaUndoSnapshot : Il2CppSystem.Object
         // The subtraction operator is static, so no instance is passed and IntPtr.Zero takes its
         // place. Both operands travel in the argument block in order: a first, then b. The
         // operation is a minus b, so swapping them reverses the diff.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Subtraction_Public_Static_UndoSnapshotDiff_GeNaUndoSnapshot_GeNaUndoSnapshot_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Subtraction_Public_Static_UndoSnapshotDiff_GeNaUndoSnapshot_GeNaUndoSnapshot_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num = ptr2;
         if (num != IntPtr.Zero)

@@ -7,6 +7,7 @@ using UnityEngine.Assertions;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using AldeNor;
+using FenteTro;
 
 #pragma warning disable 0168
 #pragma warning disable 0219
