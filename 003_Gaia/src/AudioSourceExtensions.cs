@@ -11,6 +11,15 @@ public static class AudioSourceExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_PlayRandom_Public_Static_Void_AudioSource_0;
 
+    static AudioSourceExtensions()
+    {
+        // A static class can't be a type argument, so its class pointer is kept in a local rather
+        // than in Il2CppClassPointerStore.
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AudioSourceExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_PlayRandom_Public_Static_Void_AudioSource_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PlayRandom", "System.Void", "UnityEngine.AudioSource");
+    }
+
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 388466, RefRangeEnd = 388468, XrefRangeStart = 388456, XrefRangeEnd = 388466, MetadataInitTokenRva = 23288344L, MetadataInitFlagRva = 29476665L)]
     public static unsafe void PlayRandom(this AudioSource source)

@@ -58,8 +58,8 @@ public class CoverVolume : MonoBehaviour
         NativeFieldInfoPtr_preventAutoSetup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoverVolume>.NativeClassPtr, "preventAutoSetup");
         // Awake and the constructor are found by metadata token rather than by name, so these
         // numbers must match the loaded game assembly.
-        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoverVolume>.NativeClassPtr, 100664863);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoverVolume>.NativeClassPtr, 100664864);
+        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoverVolume>.NativeClassPtr, 100664863u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoverVolume>.NativeClassPtr, 100664864u);
     }
 
     [CallerCount(0)]

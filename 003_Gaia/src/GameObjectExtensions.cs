@@ -8,6 +8,16 @@ using UnityEngine;
 /// </summary>
 public static class GameObjectExtensions
 {
+	static GameObjectExtensions()
+	{
+		// A static class can't be a type argument, so its class pointer is kept in a local rather
+		// than in Il2CppClassPointerStore.
+		IntPtr classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameObjectExtensions");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_RestartParticles_Public_Static_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "RestartParticles", "System.Void", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_FindTagInParent_Public_Static_GameObject_GameObject_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "FindTagInParent", "UnityEngine.GameObject", "UnityEngine.GameObject", "System.String");
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 388759, RefRangeEnd = 388761, XrefRangeStart = 388734, XrefRangeEnd = 388759, MetadataInitTokenRva = 23307140L, MetadataInitFlagRva = 29466039L)]
 	public unsafe static void RestartParticles(this GameObject go)

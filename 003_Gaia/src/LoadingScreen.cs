@@ -19,6 +19,12 @@ public class LoadingScreen : MonoBehaviour
 
     public static LoadingScreen instance;
 
+    /// <summary>
+    /// The order the hints are shown in and the one shown now; a save keeps both.
+    /// </summary>
+    public int[] randomHintIndices = new int[0];
+    public int currentHintIndex = 0;
+
     public static bool IsLoading()
     {
         if (loading)

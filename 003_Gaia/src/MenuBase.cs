@@ -58,6 +58,17 @@ public class MenuBase : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 	}
 
+	/// <summary>
+	/// Plain members, not native fields: only PauseMenu (plain code) uses them. The save slots, the
+	/// map's corner transforms with the index of the player's one, the objective shown, and the menu
+	/// to go back to.
+	/// </summary>
+	public SaveFile[] save = new SaveFile[Math.Max(Constants.quicksaveIndex, Constants.autosaveIndex) + 1];
+	public System.Collections.Generic.List<Transform> mapTransforms = new System.Collections.Generic.List<Transform>();
+	public int mapSize;
+	public ObjectiveText objectiveText;
+	public MenuBase previousMenu;
+
 	public unsafe GameObject messageBoxOBJ
 	{
 		get

@@ -114,6 +114,42 @@ public class MenuManager : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The HUD, the pause menu and the options and controller-layout menus the pause menu opens.
+	/// </summary>
+	public GameObject HUD;
+
+	public GameObject pauseMenuGameObject;
+
+	public MenuBase optionsMenu;
+
+	public MenuBase controllerMenu;
+
+	public void ShowOptionsMenu()
+	{
+		this.optionsMenu.gameObject.SetActive(true);
+		this.AddActiveMenu(this.optionsMenu);
+	}
+
+	public void ShowControllerMenu()
+	{
+		this.controllerMenu.gameObject.SetActive(true);
+		this.AddActiveMenu(this.controllerMenu);
+	}
+
+	public void HideMap()
+	{
+		if (Map.instance != null)
+		{
+			Map.instance.gameObject.SetActive(false);
+		}
+	}
+
+	public void ShowMainMenu()
+	{
+		this.LoadMenuScene(Constants.MainMenuSceneName);
+	}
+
 	public MenuManager.MenuData[] menus;
 
 	public List<MenuBase> activeMenus;

@@ -81,7 +81,7 @@ public class PauseMenu : MenuBase
         // before this scene loaded is replaced until the player saves again here.
         save[Constants.quicksaveIndex] = new SaveFile("", "", 0, 0, 0f, 0f, 0f, 0, new Inventory.SerializableSlot[0], new int[0], new int[0], new int[0],
             new int[0], new int[0], ObjectiveID.Realm1Intro, new int[0], 0,
-            0f, new int[0], new int[0], new int[0], GlobalVariables.ignoreNextMapCommandCamera, new int[0], new int[0], false, new int[0], Constants.currentPlayerHealth, Constants.maxPlayerHealth,
+            0f, new int[0], new int[0], GlobalVariables.ignoreNextMapCommandCamera, new int[0], new int[0], false, new int[0], Constants.currentPlayerHealth, Constants.maxPlayerHealth,
             Constants.playerShield, null, (int)DifficultyHandler.Difficulty.normal, PanelManager.MapType.realm1mansion, new List<Vector3>(),
             new List<Vector3>(), new List<EventType>(), new List<Vector3>(), new List<Vector3>(), new List<Quaternion>());
     }
@@ -178,7 +178,7 @@ public class PauseMenu : MenuBase
             Monster.instance.pigletTransformIDs, Constants.currentPlayerHealth, Constants.maxPlayerHealth, Constants.playerShield, Monster.instance.GetMonsterData(),
             DifficultyHandler.instance.difficulty, Map.instance.mapType, Quicksave.SaveTransformData().Item1, Quicksave.SaveTransformData().Item2, Quicksave.SaveTransformData().Item3,
             Quicksave.SaveEnemyTransformData().Item1, Quicksave.SaveEnemyTransformData().Item2, Quicksave.SaveEnemyTransformData().Item3);
-        UiManager.instance.ShowMessageBox("Game quicksaved");
+        UIManager.instance.ShowMessageBox("Game quicksaved");
     }
 
     public void OnLoadClicked()
@@ -188,7 +188,7 @@ public class PauseMenu : MenuBase
         if (GlobalVariables.saveQueue == null && SaveManager.instance.IsLoadable(Constants.quicksaveIndex) == true)
             SaveManager.instance.LoadGame(Constants.quicksaveIndex);
         else
-            UiManager.instance.ShowMessageBox("No quicksave found");
+            UIManager.instance.ShowMessageBox("No quicksave found");
     }
 
     public void OnOptionsClicked()
@@ -213,7 +213,7 @@ public class PauseMenu : MenuBase
         // On the main menu scene, Exit asks to quit the application; answering yes reaches
         // MessageBoxYesClicked.
         if (SceneManager.GetActiveScene().name == Constants.MainMenuSceneName)
-            UiManager.instance.ShowMessageBox("Are you sure you want to quit the game?", true);
+            UIManager.instance.ShowMessageBox("Are you sure you want to quit the game?", true);
         else
             MenuManager.instance.ShowMainMenu();
     }

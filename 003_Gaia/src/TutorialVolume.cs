@@ -214,15 +214,15 @@ public class TutorialVolume : MonoBehaviour
         TutorialVolume.NativeFieldInfoPtr_currentVolume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, "currentVolume");
         // Methods are resolved by metadata token, not name, so overloads cannot be confused; the
         // tokens must match the loaded native assembly.
-        TutorialVolume.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664966);
-        TutorialVolume.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664967);
-        TutorialVolume.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664968);
-        TutorialVolume.NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664969);
-        TutorialVolume.NativeMethodInfoPtr_ShowText_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664970);
-        TutorialVolume.NativeMethodInfoPtr_HideText_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664971);
-        TutorialVolume.NativeMethodInfoPtr_UpdateText_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664972);
-        TutorialVolume.NativeMethodInfoPtr_UpdateTutorialsForCharacterSwitch_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664973);
-        TutorialVolume.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664974);
+        TutorialVolume.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664966U);
+        TutorialVolume.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664967U);
+        TutorialVolume.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664968U);
+        TutorialVolume.NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664969U);
+        TutorialVolume.NativeMethodInfoPtr_ShowText_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664970U);
+        TutorialVolume.NativeMethodInfoPtr_HideText_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664971U);
+        TutorialVolume.NativeMethodInfoPtr_UpdateText_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664972U);
+        TutorialVolume.NativeMethodInfoPtr_UpdateTutorialsForCharacterSwitch_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664973U);
+        TutorialVolume.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TutorialVolume>.NativeClassPtr, 100664974U);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_lessonTableEntry;

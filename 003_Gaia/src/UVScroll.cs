@@ -139,8 +139,8 @@ public class UVScroll : MonoBehaviour
         UVScroll.NativeFieldInfoPtr_m_TextureName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, "m_TextureName");
         UVScroll.NativeFieldInfoPtr_m_UVOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, "m_UVOffset");
         UVScroll.NativeFieldInfoPtr_m_ScrollRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, "m_ScrollRenderer");
-        UVScroll.NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, 100664975);
-        UVScroll.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, 100664976);
+        UVScroll.NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, 100664975U);
+        UVScroll.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UVScroll>.NativeClassPtr, 100664976U);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_m_MaterialIndex;

@@ -23,8 +23,8 @@ public class WeaponMP40 : RapidFireWeapon
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponMP40>.NativeClassPtr);
         // Method handles are resolved once by metadata token; if a token no longer matches the
         // game assembly, the handle is wrong for every instance.
-        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponMP40>.NativeClassPtr, 100664356);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponMP40>.NativeClassPtr, 100664357);
+        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponMP40>.NativeClassPtr, (uint)100664356);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponMP40>.NativeClassPtr, (uint)100664357);
     }
 
     [CallerCount(0)]

@@ -23,8 +23,8 @@ public class WeaponPanzerschreck : WeaponBaseRocketLauncher
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponPanzerschreck>.NativeClassPtr);
         // Both handles are fixed at type load; a token that no longer matches the game assembly
         // breaks every call made through it.
-        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponPanzerschreck>.NativeClassPtr, 100664358);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponPanzerschreck>.NativeClassPtr, 100664359);
+        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponPanzerschreck>.NativeClassPtr, (uint)100664358);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponPanzerschreck>.NativeClassPtr, (uint)100664359);
     }
 
     [CallerCount(0)]

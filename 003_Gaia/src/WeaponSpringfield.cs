@@ -22,8 +22,8 @@ public class WeaponSpringfield : SingleShotWeapon
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponSpringfield>.NativeClassPtr);
         // Handles are cached by metadata token at type load; if a token no longer matches the game
         // assembly, every call through that handle goes wrong.
-        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponSpringfield>.NativeClassPtr, 100664360);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponSpringfield>.NativeClassPtr, 100664361);
+        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponSpringfield>.NativeClassPtr, (uint)100664360);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponSpringfield>.NativeClassPtr, (uint)100664361);
     }
 
     [CallerCount(0)]

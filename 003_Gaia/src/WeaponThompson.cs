@@ -23,8 +23,8 @@ public class WeaponThompson : RapidFireWeapon
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponThompson>.NativeClassPtr);
         // Tokens resolve to method handles once per process; if a token no longer matches the game
         // assembly, every call through it breaks.
-        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponThompson>.NativeClassPtr, 100664362);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponThompson>.NativeClassPtr, 100664363);
+        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponThompson>.NativeClassPtr, (uint)100664362);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponThompson>.NativeClassPtr, (uint)100664363);
     }
 
     [CallerCount(0)]

@@ -21,8 +21,8 @@ public class WeaponWaltherP38 : SingleShotWeapon
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponWaltherP38>.NativeClassPtr);
         // Handles are cached once from metadata tokens; if a token no longer matches the game
         // assembly, every call through it is wrong.
-        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponWaltherP38>.NativeClassPtr, 100664364);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponWaltherP38>.NativeClassPtr, 100664365);
+        NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponWaltherP38>.NativeClassPtr, (uint)100664364);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WeaponWaltherP38>.NativeClassPtr, (uint)100664365);
     }
 
     [CallerCount(0)]

@@ -17,17 +17,21 @@ namespace Il2CppSystem
 
         public Type() { }
 
+        /// <summary>Wrappers make native private members public, so a lookup here ignores Public/NonPublic and keeps Instance/Static.</summary>
+        private static System.Reflection.BindingFlags AnyAccess(Reflection.BindingFlags bindingAttr) =>
+            (System.Reflection.BindingFlags)bindingAttr | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+
         /// <summary>The field or property of that name on the wrapper type, else null.</summary>
         public Reflection.FieldInfo GetField(string name, Reflection.BindingFlags bindingAttr)
         {
-            System.Reflection.MemberInfo m = (System.Reflection.MemberInfo)Managed?.GetProperty(name, (System.Reflection.BindingFlags)bindingAttr) ?? Managed?.GetField(name, (System.Reflection.BindingFlags)bindingAttr);
+            System.Reflection.MemberInfo m = (System.Reflection.MemberInfo)Managed?.GetProperty(name, AnyAccess(bindingAttr)) ?? Managed?.GetField(name, AnyAccess(bindingAttr));
             return m == null ? null : new Reflection.FieldInfo { Member = m };
         }
 
         /// <summary>The method of that name on the wrapper type, else null.</summary>
         public Reflection.MethodInfo GetMethod(string name, Reflection.BindingFlags bindingAttr)
         {
-            System.Reflection.MethodInfo m = Managed?.GetMethod(name, (System.Reflection.BindingFlags)bindingAttr);
+            System.Reflection.MethodInfo m = Managed == null ? null : Array.Find(Managed.GetMethods(AnyAccess(bindingAttr)), x => x.Name == name);
             return m == null ? null : new Reflection.MethodInfo { Method = m };
         }
     }

@@ -56,6 +56,13 @@ namespace Il2CppSystem
         }
     }
 
+    public class Attribute : Object
+    {
+        public Attribute(IntPtr pointer) : base(pointer) { }
+
+        public Attribute() { }
+    }
+
     public class MulticastDelegate : Delegate
     {
         public MulticastDelegate(IntPtr pointer) : base(pointer) { }
@@ -117,5 +124,21 @@ namespace Il2CppSystem.Collections.Generic
         public Dictionary(IntPtr pointer) : base(pointer) { }
 
         public Dictionary() { }
+    }
+
+    /// <summary>A struct holding references natively, so its wrapper is a boxed value over the native copy.</summary>
+    public sealed class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
+    {
+        public KeyValuePair(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Text
+{
+    public sealed class StringBuilder : Il2CppSystem.Object
+    {
+        public StringBuilder(IntPtr pointer) : base(pointer) { }
+
+        public StringBuilder() { }
     }
 }

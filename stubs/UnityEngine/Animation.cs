@@ -38,6 +38,13 @@ namespace UnityEngine
         public AnimatorControllerParameter() { }
     }
 
+    public class Gradient : Il2CppSystem.Object
+    {
+        public Gradient(IntPtr pointer) : base(pointer) { }
+
+        public Gradient() { }
+    }
+
     public class AnimationCurve : Il2CppSystem.Object
     {
         public AnimationCurve(IntPtr pointer) : base(pointer) { }

@@ -12,6 +12,9 @@ namespace UnityEngine
         public static string persistentDataPath { get; internal set; } = System.AppContext.BaseDirectory;
 
         public static void Quit() { }
+
+        /// <summary>-1: no cap, Unity's default.</summary>
+        public static int targetFrameRate { get; set; } = -1;
     }
 
     public static class PlayerPrefs

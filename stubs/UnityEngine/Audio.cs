@@ -12,6 +12,15 @@ namespace UnityEngine
         public void Stop() { }
     }
 
+    public class AudioReverbFilter : Behaviour
+    {
+        public AudioReverbFilter(IntPtr pointer) : base(pointer) { }
+
+        public AudioReverbFilter() { }
+    }
+
+    public enum AudioReverbPreset { Off, Generic, PaddedCell, Room, Bathroom, Livingroom, Stoneroom, Auditorium, Concerthall, Cave, Arena, Hangar, CarpetedHallway, Hallway, StoneCorridor, Alley, Forest, City, Mountains, Quarry, Plain, ParkingLot, SewerPipe, Underwater, Drugged, Dizzy, Psychotic, User }
+
     public class AudioClip : Object
     {
         public AudioClip(IntPtr pointer) : base(pointer) { }

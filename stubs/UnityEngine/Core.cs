@@ -102,6 +102,9 @@ namespace UnityEngine
 
         public bool activeSelf => _active;
 
+        /// <summary>Unity's old spelling: reads as activeInHierarchy, sets as SetActive.</summary>
+        public bool active { get => activeInHierarchy; set => SetActive(value); }
+
         public bool activeInHierarchy => _active && (_transform?.parent == null || _transform.parent.gameObject.activeInHierarchy);
 
         public string tag { get; set; } = "Untagged";
@@ -261,6 +264,15 @@ namespace UnityEngine
                 _parent = value;
                 value?.Children.Add(this);
             }
+        }
+
+        /// <summary>A world point in this transform's space: the inverse of its position, rotation and scale.</summary>
+        public Vector3 InverseTransformPoint(Vector3 position)
+        {
+            Quaternion r = rotation;
+            Vector3 p = new Quaternion(-r.x, -r.y, -r.z, r.w) * (position - this.position);
+            Vector3 s = localScale;
+            return new Vector3(p.x / s.x, p.y / s.y, p.z / s.z);
         }
 
         /// <summary>Rotates by the Euler angles about the object's own axes.</summary>

@@ -25,6 +25,28 @@ namespace UnityEngine.InputSystem
         public InputActionReference() { }
     }
 
+    public class InputDevice : Il2CppSystem.Object
+    {
+        public InputDevice(IntPtr pointer) : base(pointer) { }
+
+        public InputDevice() { }
+    }
+
+    public class Gamepad : InputDevice
+    {
+        public Gamepad(IntPtr pointer) : base(pointer) { }
+
+        public Gamepad() { }
+
+        /// <summary>The gamepad used last; none is connected to the stand-in.</summary>
+        public static Gamepad current { get; set; }
+
+        /// <summary>No rumble motor: the speeds are only kept.</summary>
+        public void SetMotorSpeeds(float lowFrequency, float highFrequency) { _low = lowFrequency; _high = highFrequency; }
+
+        private float _low, _high;
+    }
+
     public class PlayerInput : MonoBehaviour
     {
         public PlayerInput(IntPtr pointer) : base(pointer) { }

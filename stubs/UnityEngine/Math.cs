@@ -73,6 +73,8 @@ namespace UnityEngine
             a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
             a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
         /// <summary>Rotates z degrees around z, then x around x, then y around y (Unity's order).</summary>
+        public static Quaternion Euler(float x, float y, float z) => Euler(new Vector3(x, y, z));
+
         public static Quaternion Euler(Vector3 euler)
         {
             const float half = MathF.PI / 360f;
@@ -116,6 +118,8 @@ namespace UnityEngine
     {
         private float m_XMin, m_YMin, m_Width, m_Height;
         public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
+        public float width => m_Width;
+        public float height => m_Height;
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -123,13 +127,64 @@ namespace UnityEngine
     {
         private Vector3 m_Center;
         private Vector3 m_Extents;
+        public Bounds(Vector3 center, Vector3 size) { m_Center = center; m_Extents = size * 0.5f; }
         public Vector3 center => m_Center;
+        public Vector3 min => m_Center - m_Extents;
+        public Vector3 max => m_Center + m_Extents;
+        /// <summary>Grows the bounds to take in the point.</summary>
+        public void Encapsulate(Vector3 point)
+        {
+            Vector3 lo = min, hi = max;
+            SetMinMax(new Vector3(MathF.Min(lo.x, point.x), MathF.Min(lo.y, point.y), MathF.Min(lo.z, point.z)),
+                new Vector3(MathF.Max(hi.x, point.x), MathF.Max(hi.y, point.y), MathF.Max(hi.z, point.z)));
+        }
+        public void SetMinMax(Vector3 min, Vector3 max)
+        {
+            m_Extents = (max - min) * 0.5f;
+            m_Center = min + m_Extents;
+        }
         public bool Contains(Vector3 point)
         {
             Vector3 d = point - m_Center;
             return Mathf.Abs(d.x) <= m_Extents.x && Mathf.Abs(d.y) <= m_Extents.y && Mathf.Abs(d.z) <= m_Extents.z;
         }
     }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct RectInt
+    {
+        private int m_XMin, m_YMin, m_Width, m_Height;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Vector2Int
+    {
+        private int m_X, m_Y;
+    }
+
+    /// <summary>A bit mask of layers; it converts to and from its int.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct LayerMask
+    {
+        private int m_Mask;
+        public int value { get => m_Mask; set => m_Mask = value; }
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
+
+        /// <summary>Only Unity's built-in layers have names here; any other name is -1, as for an unknown layer.</summary>
+        public static int NameToLayer(string layerName) => layerName switch
+        {
+            "Default" => 0,
+            "TransparentFX" => 1,
+            "Ignore Raycast" => 2,
+            "Water" => 4,
+            "UI" => 5,
+            _ => -1,
+        };
+    }
+
+    /// <summary>Named by a using alias only.</summary>
+    public static class Random { }
 
     public static class Mathf
     {

@@ -18,6 +18,21 @@ namespace UnityEngine
         public CharacterController() { }
     }
 
+    public class SphereCollider : Collider
+    {
+        public SphereCollider(IntPtr pointer) : base(pointer) { }
+
+        public SphereCollider() { }
+    }
+
+    /// <summary>Nothing is simulated: a wind zone blows on nothing.</summary>
+    public class WindZone : Component
+    {
+        public WindZone(IntPtr pointer) : base(pointer) { }
+
+        public WindZone() { }
+    }
+
     public class Rigidbody : Component
     {
         public Rigidbody(IntPtr pointer) : base(pointer) { }

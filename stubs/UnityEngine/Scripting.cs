@@ -36,3 +36,4 @@ namespace UnityEngine.Profiling { internal static class ProfilingNamespace { } }
 namespace UnityEngine.Serialization { internal static class SerializationNamespace { } }
 namespace Unity.Profiling { internal static class ProfilingNamespace { } }
 namespace UnityEngine.Assertions { internal static class AssertionsNamespace { } }
+namespace AOT { internal static class AOTNamespace { } }

@@ -8,6 +8,8 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer) { }
 
         public RectTransform() { }
+
+        public Rect rect { get; set; }
     }
 
     public class Canvas : Behaviour

@@ -67,7 +67,7 @@ public class BiomePreset : ScriptableObject
 			IntPtr intPtr = default(IntPtr);
 			// Any native exception comes back through intPtr rather than being thrown, so the
 			// check on the next line must follow every invoke.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_postProcessProfile_Public_get_PostProcessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_postProcessProfile_Public_get_PostProcessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = ptr;
 			// A native null maps to a managed null. Otherwise the pool returns the wrapper for
@@ -81,7 +81,7 @@ public class BiomePreset : ScriptableObject
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_postProcessProfile_Public_set_Void_PostProcessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_postProcessProfile_Public_set_Void_PostProcessProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -93,7 +93,7 @@ public class BiomePreset : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		// The return pointer is ignored because the native method returns void. Only the exception
 		// slot matters.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshSpawnerListEntries_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshSpawnerListEntries_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -103,7 +103,7 @@ public class BiomePreset : ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BiomePreset>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

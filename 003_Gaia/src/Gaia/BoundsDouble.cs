@@ -183,6 +183,18 @@ public class BoundsDouble : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe bool Intersects(Bounds bounds)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&bounds);
+		IntPtr exc;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoundsDouble.NativeMethodInfoPtr_Intersects_Public_Boolean_Bounds_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running its constructor; used by the runtime when a
 	/// native box is handed to managed code.

@@ -9,5 +9,9 @@ namespace Gaia;
 public enum ClearSpawnFrom
 {
 	AnySource,
-	OnlyThisSpawner
+	OnlyThisSpawner,
+	// The names TerrainHelper reads for the two sources.
+	Both = AnySource,
+	World = AnySource,
+	Spawner = OnlyThisSpawner
 }

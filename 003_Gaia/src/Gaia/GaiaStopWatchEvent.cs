@@ -14,7 +14,7 @@ namespace Gaia;
 /// memory directly, so no value is cached on the managed side.
 /// </summary>
 [Serializable]
-public class GaiaStopWatchEvent : Il2CppSystem.Object
+public partial class GaiaStopWatchEvent : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_name;
 
@@ -191,7 +191,7 @@ public class GaiaStopWatchEvent : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The object is allocated in the base call first; this invoke then runs the native
 		// constructor on it, so field defaults come from native code.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		// A native exception is rethrown as a managed one, leaving the allocated object
 		// unconstructed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

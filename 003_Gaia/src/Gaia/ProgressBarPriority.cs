@@ -1,7 +1,7 @@
 namespace Gaia;
 
 /// <summary>
-/// Values rise in declaration order, from TerrainLoading as 0 to Maintenance as 10.
+/// Values rise in declaration order, from TerrainLoading as 0 to TileGlobalBakeTerrain as 11.
 /// </summary>
 public enum ProgressBarPriority
 {
@@ -15,5 +15,6 @@ public enum ProgressBarPriority
 	Stamping,
 	Spawning,
 	WorldCreation,
-	Maintenance
+	Maintenance,
+	TileGlobalBakeTerrain
 }

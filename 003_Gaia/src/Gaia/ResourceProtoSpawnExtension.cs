@@ -52,7 +52,7 @@ public unsafe class ResourceProtoSpawnExtension : Il2CppSystem.Object
 		nint exception = 0;
 		// The pointer-only constructor just allocates the native object; the native constructor
 		// runs here so its field initialisers take effect.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -107,7 +107,7 @@ public unsafe class ResourceProtoSpawnExtension : Il2CppSystem.Object
 	{
 		nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the bool boxed, so it is unboxed before reading; a null result
 		// would fault here.

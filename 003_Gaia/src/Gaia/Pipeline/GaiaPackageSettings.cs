@@ -21,7 +21,7 @@ public class GaiaPackageSettings : Il2CppSystem.Object
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 433864, XrefRangeEnd = 433867, MetadataInitTokenRva = 23301444L, MetadataInitFlagRva = 29480287L)]
     [CallerCount(0)]
-    public GaiaPackageSettings()
+    public unsafe GaiaPackageSettings()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GaiaPackageSettings>.NativeClassPtr))
     {
         // Runs the native constructor after allocation; skipping it would leave native field

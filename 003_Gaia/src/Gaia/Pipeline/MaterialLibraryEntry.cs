@@ -33,7 +33,7 @@ public class MaterialLibraryEntry : Il2CppSystem.Object
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 433867, XrefRangeEnd = 433873, MetadataInitTokenRva = 22974892L, MetadataInitFlagRva = 29480288L)]
-    public MaterialLibraryEntry()
+    public unsafe MaterialLibraryEntry()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaterialLibraryEntry>.NativeClassPtr))
     {
         // The native constructor may create the list and array fields; until it runs they can be

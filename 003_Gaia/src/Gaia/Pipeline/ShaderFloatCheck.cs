@@ -19,7 +19,7 @@ public class ShaderFloatCheck : Il2CppSystem.Object
 
     [CallerCount(771)]
     [CachedScanResults(RefRangeStart = 7553, RefRangeEnd = 8324, XrefRangeStart = 7553, XrefRangeEnd = 8324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public ShaderFloatCheck()
+    public unsafe ShaderFloatCheck()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShaderFloatCheck>.NativeClassPtr))
     {
         // Native constructor sets the field defaults; the raw allocation above leaves them zeroed.

@@ -19,7 +19,7 @@ public class UnityVersionPipelineAsset : Il2CppSystem.Object
 
     [CallerCount(771)]
     [CachedScanResults(RefRangeStart = 7553, RefRangeEnd = 8324, XrefRangeStart = 7553, XrefRangeEnd = 8324, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public UnityVersionPipelineAsset()
+    public unsafe UnityVersionPipelineAsset()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityVersionPipelineAsset>.NativeClassPtr))
     {
         // The native constructor runs on the freshly allocated object; field defaults set there

@@ -64,6 +64,8 @@ namespace GeNa.Internal {
 	public class UndoDropStack : DropStack<UndoRecord> {
 		public UndoDropStack (Int32 size) : base (size) {}
 		public UndoDropStack (Int32 size, List<UndoRecord> l) : base (size, l) {}
+		//	Wraps a stack that native code hands back (GeNaUndo.NewStack)
+		public UndoDropStack (IntPtr pointer) : base (pointer) {}
 	}
 }
 #pragma warning restore 0219

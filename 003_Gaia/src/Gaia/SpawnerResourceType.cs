@@ -1,0 +1,11 @@
+// A game class missing from the sources, written from its users (Gaia.TerrainHelper).
+namespace Gaia;
+
+public enum SpawnerResourceType
+{
+	Objects,
+	Trees,
+	Textures,
+	Extensions,
+	All
+}
