@@ -33,7 +33,6 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_new(IntPtr klass) => Native.New(klass);
 
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => Native.ClassOf(obj);
 
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
@@ -134,7 +133,6 @@ namespace Il2CppInterop.Runtime
         /// <summary>Boxes a value as a native method returns it.</summary>
         public static IntPtr Box<T>(T value) where T : unmanaged => Native.Box(Native.ClassFor(typeof(T)), &value, sizeof(T));
 
-        public static T Arg<T>(IntPtr* args, int i) where T : unmanaged => *(T*)args[i];
 
         public static string StringArg(IntPtr* args, int i) => Native.GetString(args[i]);
     }
@@ -146,7 +144,6 @@ namespace Il2CppInterop.Runtime.Injection
     {
         public static void RegisterTypeInIl2Cpp<T>() where T : class => Native.ClassFor(typeof(T));
 
-        public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class => true;
     }
 }
 

@@ -27,7 +27,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => Native.ClassOf(_pointer);
 
-        public bool WasCollected => false;
 
         /// <summary>The managed type decides first; else the native class must derive from T's.</summary>
         public T TryCast<T>() where T : Il2CppObjectBase

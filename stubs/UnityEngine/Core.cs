@@ -36,7 +36,6 @@ namespace UnityEngine
             else if (obj is Component c) c.gameObject?.Components.Remove(c);
         }
 
-        public static void Destroy(Object obj, float t) => Destroy(obj);
 
         public static void DestroyImmediate(Object obj) => Destroy(obj);
 
@@ -98,9 +97,7 @@ namespace UnityEngine
 
         public Transform transform => _transform;
 
-        public GameObject gameObject => this;
 
-        public bool activeSelf => _active;
 
         /// <summary>Unity's old spelling: reads as activeInHierarchy, sets as SetActive.</summary>
         public bool active { get => activeInHierarchy; set => SetActive(value); }
@@ -189,7 +186,6 @@ namespace UnityEngine
             _transform.parent = null;
         }
 
-        public static GameObject Find(string name) => Live.Find(g => g.name == name && g.activeInHierarchy);
     }
 
     public class Component : Object
@@ -245,6 +241,7 @@ namespace UnityEngine
 
         public Quaternion rotation { get; set; } = Quaternion.identity;
 
+
         public Quaternion localRotation { get; set; } = Quaternion.identity;
 
         public Vector3 localScale { get; set; } = Vector3.one;
@@ -287,11 +284,11 @@ namespace UnityEngine
 
         public void SetParent(Transform p, bool worldPositionStays) => parent = p;
 
+
         public int childCount => Children.Count;
 
         public Transform GetChild(int index) => Children[index];
 
-        public Transform Find(string n) => Children.Find(c => c.name == n);
     }
 
     public class Behaviour : Component
@@ -302,7 +299,6 @@ namespace UnityEngine
 
         public bool enabled { get; set; } = true;
 
-        public bool isActiveAndEnabled => enabled && gameObject != null && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
@@ -317,10 +313,7 @@ namespace UnityEngine
         public static float time { get; internal set; }
         public static float unscaledTime { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime { get; internal set; }
         public static float timeScale { get; set; } = 1f;
-        public static float realtimeSinceStartup => unscaledTime;
-        public static int frameCount { get; internal set; }
     }
 
     public static class Input
@@ -338,11 +331,9 @@ namespace UnityEngine
         {
             Input.Down.Clear();
             foreach (KeyCode k in keysDown) Input.Down.Add(k);
-            Time.unscaledDeltaTime = deltaTime;
             Time.deltaTime = deltaTime * Time.timeScale;
             Time.unscaledTime += deltaTime;
             Time.time += Time.deltaTime;
-            Time.frameCount++;
             foreach (GameObject g in GameObject.Live.ToArray())
             {
                 if (!g.activeInHierarchy) continue;

@@ -37,7 +37,6 @@ namespace UnityEngine.SceneManagement
         internal int BuildIndex;
         public string name => Name;
         public int buildIndex => BuildIndex;
-        public bool IsValid() => Name != null;
     }
 
     public static class SceneManager
