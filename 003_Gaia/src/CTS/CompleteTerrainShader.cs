@@ -666,7 +666,7 @@ namespace CTS
         /// </summary>
         public void BakeTerrainNormals()
         {
-            if (ColorMap != null)
+            if (NormalMap != null)
                 return;
             Texture2D newNormals = CalculateNormals(m_terrain);
 
@@ -1015,7 +1015,7 @@ namespace CTS
                 {
                     string localPath = path.Substring(path.LastIndexOf(header, StringComparison.Ordinal));
                     Debug.Log($"CTS Found: {localPath}");
-                    s_ctsDirectory = path.Replace("CTS_Drivehead_v4.fbx", "");
+                    s_ctsDirectory = localPath.Replace("CTS_Drivehead_v4.fbx", "");
                 }
 
                 return s_ctsDirectory;
