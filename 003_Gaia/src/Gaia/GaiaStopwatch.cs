@@ -56,6 +56,7 @@ namespace Gaia
                 // logs at 1200 ms then 3500 ms print (2.300s, 3.500s).
                 logText += "(" + (current - last).ToString("0.000") + "s, " + current.ToString("0.000") + "s) ";
             }
+            UnityEngine.Debug.Log(logText);
             m_lastLogElapsed = m_stopwatch.ElapsedMilliseconds;
         }
 
@@ -148,6 +149,11 @@ namespace Gaia
             if (m_stopwatch == null)
             {
                 return;
+            }
+
+            if (m_events == null)
+            {
+                m_events = new List<GaiaStopWatchEvent>();
             }
 
             //Count for each event the count
