@@ -115,9 +115,9 @@ namespace Gaia
             //Create ortho camera
             Vector3 position = terrain.transform.position;
             position.x += terrain.terrainData.size.x * 0.5f;
-            position.y += terrain.terrainData.size.y * 0.5f;
+            position.y += terrain.terrainData.size.y * 2f;
             position.z += terrain.terrainData.size.z * 0.5f;
-            Camera cam = OrthographicBake.CreateOrthoCam(position, terrain.transform.position.y, terrain.transform.position.y + (terrain.terrainData.size.y * 2), terrain.terrainData.size.x * 0.5f, cullingMask);
+            Camera cam = OrthographicBake.CreateOrthoCam(position, terrain.terrainData.size.y * 0.5f, terrain.terrainData.size.y * 3f, terrain.terrainData.size.x * 0.5f, cullingMask);
 
             //Grab previous active render texture and replace it with our rgbahalf tmp render texture
             RenderTexture active = RenderTexture.active;
