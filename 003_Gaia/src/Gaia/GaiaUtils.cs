@@ -42,12 +42,4 @@ public static class GaiaUtils
 		}
 		return sum / count;
 	}
-
-	/// <summary>
-	/// An int that identifies the tree prototype on its terrain.
-	/// </summary>
-	public static int GetTerrainIntHashCode(this TreePrototype prototype)
-	{
-		return prototype.GetHashCode();
-	}
 }

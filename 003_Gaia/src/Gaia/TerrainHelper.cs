@@ -581,7 +581,7 @@ namespace Gaia
             List<int> treePrototypeIds = new List<int>();
             foreach (var prototype in terrain.terrainData.treePrototypes)
             {
-                treePrototypeIds.Add(prototype.GetTerrainIntHashCode());
+                treePrototypeIds.Add(treePrototypeIds.Count);
             }
             
             // First throws InvalidOperationException when no tree rule of the first spawner maps
