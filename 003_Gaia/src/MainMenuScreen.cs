@@ -80,6 +80,6 @@ public class MainMenuScreen : MenuBase
     public override void MessageBoxYesClicked()
     {
 
-        Application.Quit();
+        StartNewGame();
     }
 }
