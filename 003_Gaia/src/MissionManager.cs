@@ -178,7 +178,10 @@ public class MissionManager : MonoBehaviour, ISerializationCallbackReceiver
 					break;
 				}
 				objective.trigger.complete = boolArray[num];
-				objective.trigger.textMesh.enabled = false;
+				if (boolArray[num])
+				{
+					objective.trigger.textMesh.enabled = false;
+				}
 				num++;
 			}
 		}
