@@ -16,7 +16,7 @@ public class PauseMenu : MenuBase
     public Sprite tutorialMapImage;
     /// <summary>
     /// Compile-time constant, so the cheats panel and its text refresh in Update are never shown;
-    /// when false the map is forced visible every frame instead.
+    /// when true the map is hidden every frame instead.
     /// </summary>
     public static readonly bool cheatsEnabled = false;
     public GameObject cheatsPanel;
@@ -77,8 +77,9 @@ public class PauseMenu : MenuBase
             quicksavePanel.SetActive(false);
         }
 
-        // Seeds the quicksave slot with an empty placeholder save at startup, so a quicksave from
-        // before this scene loaded is replaced until the player saves again here.
+        // Seeds the quicksave slot with an empty placeholder save at startup when no loadable
+        // quicksave exists yet, so an earlier quicksave is kept.
+        if (SaveManager.instance.IsLoadable(Constants.quicksaveIndex) != true)
         save[Constants.quicksaveIndex] = new SaveFile("", "", 0, 0, 0f, 0f, 0f, 0, new Inventory.SerializableSlot[0], new int[0], new int[0], new int[0],
             new int[0], new int[0], ObjectiveID.Realm1Intro, new int[0], 0,
             0f, new int[0], new int[0], GlobalVariables.ignoreNextMapCommandCamera, new int[0], new int[0], false, new int[0], Constants.currentPlayerHealth, Constants.maxPlayerHealth,
@@ -91,9 +92,10 @@ public class PauseMenu : MenuBase
         if (cheatsEnabled)
             UpdateText();
 
-        // Runs every frame, so it overrides the visibility set in Start and by OnMapClicked
-        // whenever the map would otherwise be hidden.
-        mapImage.gameObject.SetActive(!cheatsEnabled);
+        // Runs every frame; with cheats enabled it hides the map, otherwise it leaves the
+        // visibility set in Start and by OnMapClicked.
+        if (cheatsEnabled)
+            mapImage.gameObject.SetActive(false);
         cheatsPanel.SetActive(cheatsEnabled);
 
         // Needs Player.instance to exist whenever the map is visible, since the marker math reads
