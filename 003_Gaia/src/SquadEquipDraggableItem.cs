@@ -62,9 +62,9 @@ public class SquadEquipDraggableItem : MonoBehaviour, IBeginDragHandler, IDragHa
 		Vector3 position = itemTransform.position;
 		if (dragging)
 		{
-			// Only in eras listed in typeToHide is the pointer mapped to world space; otherwise
+			// Only in eras not listed in typeToHide is the pointer mapped to world space; otherwise
 			// position is reassigned unchanged.
-			if (UIManagerSystem.Instance.typeToHide.Contains(EraManagerSystem.CurrentEra))
+			if (!UIManagerSystem.Instance.typeToHide.Contains(EraManagerSystem.CurrentEra))
 			{
 				if (RectTransformUtility.ScreenPointToWorldPointInRectangle(GetComponentInParent<Canvas>().transform as RectTransform, eventData.position, eventData.pressEventCamera, out var worldPoint))
 				{
