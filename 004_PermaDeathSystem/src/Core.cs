@@ -34,7 +34,7 @@ namespace PermaDeathSystem
         /// Per-soldier Time.time deadline for the damage drop after a revive; sized to SquadSize
         /// and cleared at each session start.
         /// </summary>
-        public static readonly float[] GraceUntil = new float[12];
+        public static readonly float[] GraceUntil = new float[Covenant.SquadSize];
 
         /// <summary>
         /// Picks which skill a new scar docks; only touched from main-thread code paths.
@@ -58,12 +58,12 @@ namespace PermaDeathSystem
             /// <summary>
             /// Counts revives per soldier id this session, compared against SecondChancePerMission.
             /// </summary>
-            public readonly byte[] SecondChancesUsed = new byte[12];
+            public readonly byte[] SecondChancesUsed = new byte[Covenant.SquadSize];
             /// <summary>
             /// Prevents a soldier scarred by a revive from also taking the debrief scar, or ticking
             /// toward healing, in the same mission.
             /// </summary>
-            public readonly bool[] ScarredThisMission = new bool[12];
+            public readonly bool[] ScarredThisMission = new bool[Covenant.SquadSize];
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace PermaDeathSystem
             }
             // The literal 3.5 equals Covenant.RollCallDelaySeconds; measured in unscaled time, so
             // a paused or slowed game still delivers it.
-            ScheduleUnscaled(3.5f, QueueRollCall);
+            ScheduleUnscaled(Covenant.RollCallDelaySeconds, QueueRollCall);
         }
 
         public static void EndSession()

@@ -78,7 +78,7 @@ namespace PermaDeathSystem
                 // The loader restores the live squad from the save — including anyone
                 // the ledger has since written off. Re-claim once the restore has settled,
                 // on unscaled time so a frozen clock cannot hold it back.
-                Core.ScheduleUnscaled(0.6f, () =>
+                Core.ScheduleUnscaled(Covenant.EnforcementDelaySeconds, () =>
                 {
                     // Runs 0.6 s of unscaled time after the restore, so a paused or zero time
                     // scale cannot delay it.

@@ -55,7 +55,7 @@ namespace PermaDeathSystem
 
                 // Only names parsing to 1..12 are roster positions; any other selected object
                 // falls through to the game's own handler.
-                if (!int.TryParse(go.name, out int oneBased) || oneBased < 1 || oneBased > 12)
+                if (!int.TryParse(go.name, out int oneBased) || oneBased < 1 || oneBased > Covenant.SquadSize)
                     return true;                       // not a roster position — leave the game alone
 
                 // Slot names are 1-based while the registry is 0-based, so slot "1" is soldier 0.

@@ -14,7 +14,7 @@ namespace PermaDeathSystem
             // The unsigned casts reject negatives along with values too large, keeping the index
             // inside 12 soldiers times 7 stats; for example soldier 2, stat 3 reads StatMult[17].
             if ((uint)squadID < 12u && (uint)stat < 7u)
-                __result *= Registry.StatMult[squadID * 7 + stat];
+                __result *= Registry.StatMult[squadID * Covenant.SkillCount + stat];
         }
     }
 }

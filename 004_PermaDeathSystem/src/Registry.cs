@@ -49,7 +49,7 @@ namespace PermaDeathSystem
 
     internal sealed class RegistryData
     {
-        public int    Version = 1;
+        public int    Version = Covenant.RegistryVersion;
         public string CampaignId = "";
         public string CreatedUtc = "";
         public int    MissionsCompleted;    // observed campaign progress, display only
@@ -59,14 +59,14 @@ namespace PermaDeathSystem
         /// <summary>
         /// Fixed at 12 soldiers, matching the 12 roster slots and the bounds the patches check.
         /// </summary>
-        public SoldierState[] Soldiers = new SoldierState[12];
+        public SoldierState[] Soldiers = new SoldierState[Covenant.SquadSize];
         public List<string> PendingNews = new List<string>();
 
         public RegistryData()
         {
             // Every slot is filled here, so a fresh ledger never holds a null soldier and each Id
             // equals its index.
-            for (int i = 0; i < 12; ++i) Soldiers[i] = new SoldierState { Id = i };
+            for (int i = 0; i < Covenant.SquadSize; ++i) Soldiers[i] = new SoldierState { Id = i };
         }
     }
 
