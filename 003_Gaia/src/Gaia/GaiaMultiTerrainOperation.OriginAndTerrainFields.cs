@@ -8,7 +8,7 @@ namespace Gaia
 {
 	/// <summary>
 	/// The fields only the plain repeat GaiaMultiTerrainOperation.cs lists, written as wrappers over
-	/// the native fields the static constructor in GaiaMultiTerrainOperation.2.cs resolves.
+	/// the native fields the static constructor in GaiaMultiTerrainOperation.NativeHandlesAndMethods.cs resolves.
 	/// </summary>
 	public partial class GaiaMultiTerrainOperation : Il2CppSystem.Object
 	{
