@@ -165,24 +165,24 @@ public class MissionManager : MonoBehaviour, ISerializationCallbackReceiver
 	public void Load(XmlNode el)
 	{
 		this.missionIndex = SaveSystem.GetInt(el, "currentMission", 0);
-		List<bool> boolArray = SaveSystem.GetBoolArray(el, "missionComplete", null);
-		int num = 0;
+		List<bool> objectivesComplete = SaveSystem.GetBoolArray(el, "missionComplete", null);
+		int objectiveIndex = 0;
 		// A missing key leaves every objective untouched, and surplus entries on either side are
 		// ignored.
-		if (boolArray != null)
+		if (objectivesComplete != null)
 		{
 			foreach (MissionManager.Objective objective in this.objectives)
 			{
-				if (num >= boolArray.Count)
+				if (objectiveIndex >= objectivesComplete.Count)
 				{
 					break;
 				}
-				objective.trigger.complete = boolArray[num];
-				if (boolArray[num])
+				objective.trigger.complete = objectivesComplete[objectiveIndex];
+				if (objectivesComplete[objectiveIndex])
 				{
 					objective.trigger.textMesh.enabled = false;
 				}
-				num++;
+				objectiveIndex++;
 			}
 		}
 	}

@@ -48,7 +48,7 @@ public class SquadEquipDraggableItem : MonoBehaviour, IBeginDragHandler, IDragHa
 		{
 			dragging = true;
 			Graphic graphic = GetComponent<Graphic>();
-			if ((bool)graphic)
+			if (graphic)
 			{
 				// Turning off raycasts on the icon lets the drop raycast reach the slot underneath
 				// it instead of the icon.
@@ -82,23 +82,23 @@ public class SquadEquipDraggableItem : MonoBehaviour, IBeginDragHandler, IDragHa
 			UIManagerUiOverlay cityManagementMainPage = UIManager.inst.cityManagementMainPage;
 			// In hidden eras the raycast uses the icon's own position rather than the pointer
 			// position.
-			PointerEventData val = ((!UIManagerSystem.Instance.typeToHide.Contains(EraManagerSystem.CurrentEra)) ? eventData : new PointerEventData(EventSystem.current)
+			PointerEventData raycastData = ((!UIManagerSystem.Instance.typeToHide.Contains(EraManagerSystem.CurrentEra)) ? eventData : new PointerEventData(EventSystem.current)
 			{
 				position = itemTransform.position
 			});
 			List<RaycastResult> list = new List<RaycastResult>();
-			GetComponentInParent<GraphicRaycaster>().Raycast(val, list);
-			bool flag = false;
+			GetComponentInParent<GraphicRaycaster>().Raycast(raycastData, list);
+			bool droppedOnSlot = false;
 			for (int i = 0; i < list.Count; i++)
 			{
 				SquadEquipSlot component = list[i].gameObject.GetComponent<SquadEquipSlot>();
-				if ((bool)component)
+				if (component)
 				{
-					flag = true;
+					droppedOnSlot = true;
 					break;
 				}
 			}
-			if (!flag)
+			if (!droppedOnSlot)
 			{
 				cityManagementMainPage._containerFormation.UnEquip(index);
 			}
@@ -106,7 +106,7 @@ public class SquadEquipDraggableItem : MonoBehaviour, IBeginDragHandler, IDragHa
 			itemTransform.localPosition = Vector3.zero;
 			dragging = false;
 			Graphic graphic = GetComponent<Graphic>();
-			if ((bool)graphic)
+			if (graphic)
 			{
 				graphic.raycastTarget = true;
 			}
@@ -115,7 +115,7 @@ public class SquadEquipDraggableItem : MonoBehaviour, IBeginDragHandler, IDragHa
 
 	public void OnClicked()
 	{
-		if ((bool)itemTransform)
+		if (itemTransform)
 		{
 			UIManager.inst.cityManagementMainPage._containerFormation.selectItem(this);
 		}
