@@ -129,6 +129,11 @@ namespace PermaDeathSystem.Tests
                 Assert.Contains("wounds have finally mended", string.Join("\n", Registry.Data.PendingNews));
                 s.Run("fail", "fail");
                 Assert.Equal(1, Registry.Data.MissionsFailed);
+                s.Run("unload", "scene Town mission 1");
+                MissionManager.instance.killedNeutralNPC = true;
+                s.Run("wait 0.5");
+                Assert.Equal(MissionManager.MissionStatus.Failed, MissionManager.instance.missionStatus);
+                Assert.Equal(2, Registry.Data.MissionsFailed);
             }
         }
 

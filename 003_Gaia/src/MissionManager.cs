@@ -121,9 +121,8 @@ public class MissionManager : MonoBehaviour, ISerializationCallbackReceiver
 				this.missionMusicObject.combatMusic.source.Stop();
 			}
 		}
-		// Status moves to Complete, so this failure handling runs for one frame and later frames
-		// take the end-menu path.
-		this.missionStatus = MissionManager.MissionStatus.Complete;
+		// Status stays Failed, so this failure handling runs every frame until the mission is left.
+		this.missionStatus = MissionManager.MissionStatus.Failed;
 	}
 
 	private void MissionEndMenuUpdate()

@@ -1073,7 +1073,7 @@ namespace CTS
         public void RemoveWorldSeams()
         {
             if (ColorMap != null)
-                m_terrain.terrainData.heightmapResolution = ColorMap.width;
+                ColorMap.wrapMode = TextureWrapMode.Clamp;
             m_terrain.terrainData.SetBaseMapDirty();
         }
 
